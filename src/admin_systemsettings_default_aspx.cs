@@ -21,7 +21,6 @@ namespace ASP {
     /// Auto-generated partial class.
     /// </remarks>
     /// <internalonly/>
-    [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class admin_systemsettings_default_aspx : global::admin_systemsettings_default {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1249,6 +1248,54 @@ namespace ASP {
             __ctrl.Add(@__ctrl1);
             System.Web.UI.WebControls.ListItem @__ctrl2;
             @__ctrl2 = this.__BuildControl__control880();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control837() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            
+            #line 172 "..\..\admin\systemsettings\default.aspx"
+            @__ctrl.Value = "GenericFields";
+
+            #line default
+            #line hidden
+            
+            #line 172 "..\..\admin\systemsettings\default.aspx"
+            @__ctrl.Text = "Generic Fields";
+
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control838() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            
+            #line 173 "..\..\admin\systemsettings\default.aspx"
+            @__ctrl.Value = "Permissions";
+
+            #line default
+            #line hidden
+            
+            #line 173 "..\..\admin\systemsettings\default.aspx"
+            @__ctrl.Text = "Permissions";
+
+            #line default
+            #line hidden
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control836(System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control837();
+            __ctrl.Add(@__ctrl1);
+            System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control838();
             __ctrl.Add(@__ctrl2);
         }
     }

@@ -2,6 +2,501 @@ namespace ASP {
     public partial class admin_systemsettings_default_aspx : global::admin_systemsettings_default {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1250() {
+            global::System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new global::System.Web.UI.LiteralControl("\r\n                    <div style=\"padding: 10px 10px 0px 10px;\">\r\n                    <br />\r\n                    ");
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 108612, 114, true);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.CheckBox __BuildControlEmailEnabledCheckbox() {
+            global::System.Web.UI.WebControls.CheckBox __ctrl;
+            this.EmailEnabledCheckbox = __ctrl = new global::System.Web.UI.WebControls.CheckBox();
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "EmailEnabledCheckbox";
+            __ctrl.Text = "Enable e-mail (alerts, notifications and requests)";
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 108650, 110, false);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1251() {
+            global::System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new global::System.Web.UI.LiteralControl("\r\n                    </div>\r\n                    ");
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 108760, 50, true);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control443() {
+            global::System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new global::System.Web.UI.LiteralControl("\r\n                    <br /><br />\r\n                    <strong>Send Self Destruct Messages from the sender\'s own email address:</strong><br />\r\n                    ");
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 109267, 165, true);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control445() {
+            global::System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new global::System.Web.UI.WebControls.ListItem();
+            __ctrl.Value = "True";
+            __ctrl.Text = "Yes";
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control446() {
+            global::System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new global::System.Web.UI.WebControls.ListItem();
+            __ctrl.Selected = true;
+            __ctrl.Value = "False";
+            __ctrl.Text = "No";
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control444(global::System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            global::System.Web.UI.WebControls.ListItem __ctrl1 = this.__BuildControl__control445();
+            __ctrl.Add(__ctrl1);
+            global::System.Web.UI.WebControls.ListItem __ctrl2 = this.__BuildControl__control446();
+            __ctrl.Add(__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlSendSelfDestructFromUser() {
+            global::System.Web.UI.WebControls.RadioButtonList __ctrl;
+            this.SendSelfDestructFromUser = __ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "SendSelfDestructFromUser";
+            __ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control444(__ctrl.Items);
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 109457, 300, false);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control447() {
+            global::System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new global::System.Web.UI.LiteralControl("\r\n                    <br /><br />\r\n                    <strong>Failed Login Attempts alert threshold:</strong><br />\r\n                    Send the alert after&nbsp;");
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 109757, 165, true);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlFailedLoginThresholdCount() {
+            global::System.Web.UI.WebControls.TextBox __ctrl;
+            this.FailedLoginThresholdCount = __ctrl = new global::System.Web.UI.WebControls.TextBox();
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "FailedLoginThresholdCount";
+            __ctrl.MaxLength = 10;
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.Text = "5";
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 109897, 90, false);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control448() {
+            global::System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new global::System.Web.UI.LiteralControl("&nbsp;failed login attempts within&nbsp;");
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 110007, 40, true);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlFailedLoginThresholdTime() {
+            global::System.Web.UI.WebControls.TextBox __ctrl;
+            this.FailedLoginThresholdTime = __ctrl = new global::System.Web.UI.WebControls.TextBox();
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "FailedLoginThresholdTime";
+            __ctrl.MaxLength = 10;
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.Text = "10";
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 110048, 90, false);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control449() {
+            global::System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new global::System.Web.UI.LiteralControl("&nbsp;minutes\r\n                    <br /><br />\r\n                    <strong>Excessive Events alert (many audit events by one user):</strong><br />\r\n                    Send the alert after&nbsp;");
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 110158, 195, true);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlExcessiveEvents() {
+            global::System.Web.UI.WebControls.TextBox __ctrl;
+            this.ExcessiveEvents = __ctrl = new global::System.Web.UI.WebControls.TextBox();
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "ExcessiveEvents";
+            __ctrl.MaxLength = 10;
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.Text = "5";
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 110328, 90, false);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control450() {
+            global::System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new global::System.Web.UI.LiteralControl("&nbsp;events within&nbsp;");
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 110428, 25, true);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlExcessiveMinutes() {
+            global::System.Web.UI.WebControls.TextBox __ctrl;
+            this.ExcessiveMinutes = __ctrl = new global::System.Web.UI.WebControls.TextBox();
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "ExcessiveMinutes";
+            __ctrl.MaxLength = 10;
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.Text = "10";
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 110454, 90, false);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control451() {
+            global::System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new global::System.Web.UI.LiteralControl("&nbsp;minutes\r\n                    <br /><br />\r\n                    ");
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 110554, 69, true);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.CheckBox __BuildControlRequestsEmailEnabledCheckbox() {
+            global::System.Web.UI.WebControls.CheckBox __ctrl;
+            this.RequestsEmailEnabledCheckbox = __ctrl = new global::System.Web.UI.WebControls.CheckBox();
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "RequestsEmailEnabledCheckbox";
+            __ctrl.Text = "Send e-mails for Access Requests";
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 110614, 120, false);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1254() {
+            global::System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new global::System.Web.UI.LiteralControl("\r\n                    <br /><br />\r\n                    <strong>Send Access Request e-mails to Security Administrators:</strong><br />\r\n                    ");
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 110734, 156, true);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control453() {
+            global::Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.Text = "Do not send to Security Administrators";
+            __ctrl.Value = "0";
+            __ctrl.Selected = true;
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 111000, 79, false);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control454() {
+            global::Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.Text = "Send only when no Approver is available";
+            __ctrl.Value = "1";
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 111090, 80, false);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control455() {
+            global::Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.Text = "Always send to Security Administrators";
+            __ctrl.Value = "2";
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 111190, 79, false);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control452(global::Telerik.Web.UI.RadComboBoxItemCollection __ctrl) {
+            global::Telerik.Web.UI.RadComboBoxItem __ctrl1 = this.__BuildControl__control453();
+            __ctrl.Add(__ctrl1);
+            global::Telerik.Web.UI.RadComboBoxItem __ctrl2 = this.__BuildControl__control454();
+            __ctrl.Add(__ctrl2);
+            global::Telerik.Web.UI.RadComboBoxItem __ctrl3 = this.__BuildControl__control455();
+            __ctrl.Add(__ctrl3);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBox __BuildControlSendAccessRequestsToSecurityAdmins() {
+            global::Telerik.Web.UI.RadComboBox __ctrl;
+            this.SendAccessRequestsToSecurityAdmins = __ctrl = new global::Telerik.Web.UI.RadComboBox();
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "SendAccessRequestsToSecurityAdmins";
+            __ctrl.Skin = "Metro";
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(300D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control452(__ctrl.Items);
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 110874, 520, false);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control456() {
+            global::System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new global::System.Web.UI.LiteralControl("\r\n                    <br /><br />\r\n                    <strong>Send Access Request e-mails to:</strong><br />\r\n                    ");
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 111394, 132, true);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control458() {
+            global::Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.Text = "All Approvers of the Password List";
+            __ctrl.Value = "0";
+            __ctrl.Selected = true;
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 111640, 75, false);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control459() {
+            global::Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.Text = "The first available Approver only";
+            __ctrl.Value = "1";
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 111730, 74, false);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control457(global::Telerik.Web.UI.RadComboBoxItemCollection __ctrl) {
+            global::Telerik.Web.UI.RadComboBoxItem __ctrl1 = this.__BuildControl__control458();
+            __ctrl.Add(__ctrl1);
+            global::Telerik.Web.UI.RadComboBoxItem __ctrl2 = this.__BuildControl__control459();
+            __ctrl.Add(__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBox __BuildControlSendAccessRequestsTo() {
+            global::Telerik.Web.UI.RadComboBox __ctrl;
+            this.SendAccessRequestsTo = __ctrl = new global::Telerik.Web.UI.RadComboBox();
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "SendAccessRequestsTo";
+            __ctrl.Skin = "Metro";
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(300D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control457(__ctrl.Items);
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 111524, 400, false);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control460() {
+            global::System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new global::System.Web.UI.LiteralControl("\r\n                    <br /><br />\r\n                    <strong>Send email alerts when Passwords are exported:</strong><br />\r\n                    ");
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 111924, 147, true);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control462() {
+            global::Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.Text = "Do not send alerts";
+            __ctrl.Value = "0";
+            __ctrl.Selected = true;
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 112190, 59, false);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control463() {
+            global::Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.Text = "Send to Security Administrators";
+            __ctrl.Value = "1";
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 112280, 72, false);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control464() {
+            global::Telerik.Web.UI.RadComboBoxItem __ctrl;
+            __ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.Text = "Send to all Administrators";
+            __ctrl.Value = "2";
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 112380, 67, false);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control461(global::Telerik.Web.UI.RadComboBoxItemCollection __ctrl) {
+            global::Telerik.Web.UI.RadComboBoxItem __ctrl1 = this.__BuildControl__control462();
+            __ctrl.Add(__ctrl1);
+            global::Telerik.Web.UI.RadComboBoxItem __ctrl2 = this.__BuildControl__control463();
+            __ctrl.Add(__ctrl2);
+            global::Telerik.Web.UI.RadComboBoxItem __ctrl3 = this.__BuildControl__control464();
+            __ctrl.Add(__ctrl3);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBox __BuildControlExportPasswordsAlert() {
+            global::Telerik.Web.UI.RadComboBox __ctrl;
+            this.ExportPasswordsAlert = __ctrl = new global::Telerik.Web.UI.RadComboBox();
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "ExportPasswordsAlert";
+            __ctrl.Skin = "Metro";
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(300D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control461(__ctrl.Items);
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 112074, 500, false);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control465() {
+            global::System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new global::System.Web.UI.LiteralControl("\r\n                    <br /><br />\r\n                    <strong>Mail Server Settings:</strong><br />\r\n                    <table class=\"style1\">\r\n                         <tr>\r\n                             <td class=\"style12\">SMTP Server</td>\r\n                             <td class=\"style3\">:</td>\r\n                             <td>\r\n                                 ");
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 112574, 368, true);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlEmailServer() {
+            global::System.Web.UI.WebControls.TextBox __ctrl;
+            this.EmailServer = __ctrl = new global::System.Web.UI.WebControls.TextBox();
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "EmailServer";
+            __ctrl.MaxLength = 100;
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(170D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 112974, 95, false);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control466() {
+            global::System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new global::System.Web.UI.LiteralControl("\r\n                             </td>\r\n                         </tr>\r\n                         <tr>\r\n                             <td class=\"style12\">SMTP Port Number</td>\r\n                             <td class=\"style3\">:</td>\r\n                             <td>\r\n                                 ");
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 113069, 297, true);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlPortNumber() {
+            global::System.Web.UI.WebControls.TextBox __ctrl;
+            this.PortNumber = __ctrl = new global::System.Web.UI.WebControls.TextBox();
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "PortNumber";
+            __ctrl.MaxLength = 10;
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.Text = "25";
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 113369, 95, false);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control467() {
+            global::System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new global::System.Web.UI.LiteralControl("\r\n                             </td>\r\n                         </tr>\r\n                         <tr>\r\n                             <td class=\"style12\">From Email Address</td>\r\n                             <td class=\"style3\">:</td>\r\n                             <td>\r\n                                 ");
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 113464, 299, true);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlMB_SMTPAddress() {
+            global::System.Web.UI.WebControls.TextBox __ctrl;
+            this.MB_SMTPAddress = __ctrl = new global::System.Web.UI.WebControls.TextBox();
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "MB_SMTPAddress";
+            __ctrl.MaxLength = 100;
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(170D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 113764, 95, false);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1252() {
+            global::System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new global::System.Web.UI.LiteralControl("\r\n                             </td>\r\n                         </tr>\r\n                         <tr>\r\n                             <td class=\"style12\">Reply To Email Address</td>\r\n                             <td class=\"style3\">:</td>\r\n                             <td>\r\n                                 ");
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 113864, 303, true);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlReplyToEmailAddress() {
+            global::System.Web.UI.WebControls.TextBox __ctrl;
+            this.ReplyToEmailAddress = __ctrl = new global::System.Web.UI.WebControls.TextBox();
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "ReplyToEmailAddress";
+            __ctrl.MaxLength = 100;
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(170D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 114164, 95, false);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1253() {
+            global::System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new global::System.Web.UI.LiteralControl("\r\n                             </td>\r\n                         </tr>\r\n                         <tr>\r\n                             <td class=\"style12\">Subject Line Prefix</td>\r\n                             <td class=\"style3\">:</td>\r\n                             <td>\r\n                                 ");
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 114269, 300, true);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlSubjectLine() {
+            global::System.Web.UI.WebControls.TextBox __ctrl;
+            this.SubjectLine = __ctrl = new global::System.Web.UI.WebControls.TextBox();
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "SubjectLine";
+            __ctrl.MaxLength = 100;
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(170D, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 114569, 95, false);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control468() {
+            global::System.Web.UI.LiteralControl __ctrl;
+            __ctrl = new global::System.Web.UI.LiteralControl("\r\n                             </td>\r\n                         </tr>\r\n                         <tr>\r\n                             <td class=\"style12\">Send Mail via a Mailbox Account</td>\r\n                             <td class=\"style3\">:</td>\r\n                             <td>\r\n                                 ");
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 115727, 312, true);
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control470() {
+            global::System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new global::System.Web.UI.WebControls.ListItem();
+            __ctrl.Value = "True";
+            __ctrl.Text = "Yes";
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control471() {
+            global::System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new global::System.Web.UI.WebControls.ListItem();
+            __ctrl.Selected = true;
+            __ctrl.Value = "False";
+            __ctrl.Text = "No";
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control469(global::System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            global::System.Web.UI.WebControls.ListItem __ctrl1 = this.__BuildControl__control470();
+            __ctrl.Add(__ctrl1);
+            global::System.Web.UI.WebControls.ListItem __ctrl2 = this.__BuildControl__control471();
+            __ctrl.Add(__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.RadioButtonList __BuildControlUseMailboxtoSend() {
             global::System.Web.UI.WebControls.RadioButtonList __ctrl;
     
@@ -822,6 +1317,12 @@ namespace ASP {
     #line default
     #line hidden
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            global::System.Web.UI.LiteralControl __ctrl34 = this.__BuildControl__control1250();
+            __parser.AddParsedSubObject(__ctrl34);
+            global::System.Web.UI.WebControls.CheckBox __ctrl35 = this.__BuildControlEmailEnabledCheckbox();
+            __parser.AddParsedSubObject(__ctrl35);
+            global::System.Web.UI.LiteralControl __ctrl36 = this.__BuildControl__control1251();
+            __parser.AddParsedSubObject(__ctrl36);
             
     #line 1 "..\..\admin\systemsettings\default.aspx"
             __parser.AddParsedSubObject(__ctrl1);
@@ -973,6 +1474,10 @@ namespace ASP {
     #line default
     #line hidden
             
+            global::System.Web.UI.WebControls.CheckBox __ctrl37 = this.__BuildControlRequestsEmailEnabledCheckbox();
+            __parser.AddParsedSubObject(__ctrl37);
+            global::System.Web.UI.LiteralControl __ctrl38 = this.__BuildControl__control1254();
+            __parser.AddParsedSubObject(__ctrl38);
     #line 1 "..\..\admin\systemsettings\default.aspx"
                      global::Telerik.Web.UI.RadComboBox __ctrl14 = this.__BuildControlSendAccessRequestsToSecurityAdmins();
             
@@ -1105,6 +1610,14 @@ namespace ASP {
     #line default
     #line hidden
             
+            global::System.Web.UI.LiteralControl __ctrl39 = this.__BuildControl__control1252();
+            __parser.AddParsedSubObject(__ctrl39);
+            global::System.Web.UI.WebControls.TextBox __ctrl40 = this.__BuildControlReplyToEmailAddress();
+            __parser.AddParsedSubObject(__ctrl40);
+            global::System.Web.UI.LiteralControl __ctrl41 = this.__BuildControl__control1253();
+            __parser.AddParsedSubObject(__ctrl41);
+            global::System.Web.UI.WebControls.TextBox __ctrl42 = this.__BuildControlSubjectLine();
+            __parser.AddParsedSubObject(__ctrl42);
     #line 1 "..\..\admin\systemsettings\default.aspx"
             global::System.Web.UI.LiteralControl __ctrl25 = this.__BuildControl__control468();
             
@@ -1737,6 +2250,31 @@ namespace ASP {
     #line default
     #line hidden                     
                     return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadPageView __BuildControlFolderOptionsPage() {
+            global::Telerik.Web.UI.RadPageView __ctrl;
+            this.FolderOptionsPage = __ctrl = new global::Telerik.Web.UI.RadPageView();
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "FolderOptionsPage";
+            global::System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control486();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+            global::System.Web.UI.WebControls.RadioButtonList __ctrl2 = this.__BuildControlShowManageFolderPermissions();
+            __parser.AddParsedSubObject(__ctrl2);
+            global::System.Web.UI.LiteralControl __ctrl3 = this.__BuildControl__control490();
+            __parser.AddParsedSubObject(__ctrl3);
+            global::System.Web.UI.WebControls.RadioButtonList __ctrl4 = this.__BuildControlAllowPermissionProp();
+            __parser.AddParsedSubObject(__ctrl4);
+            global::System.Web.UI.LiteralControl __ctrl5 = this.__BuildControl__control494();
+            __parser.AddParsedSubObject(__ctrl5);
+            global::System.Web.UI.WebControls.CheckBoxList __ctrl6 = this.__BuildControlCreateFParentAccess();
+            __parser.AddParsedSubObject(__ctrl6);
+            global::System.Web.UI.LiteralControl __ctrl7 = this.__BuildControl__control498();
+            __parser.AddParsedSubObject(__ctrl7);
+            this.__PageInspector_SetTraceData(((object)(__ctrl)), null, 119743, 2056, false);
+            return __ctrl;
         }
     }
 }

@@ -1077,5 +1077,389 @@ namespace ASP {
             __BaseTypeInstance.__PageInspector_SetTraceData(__dataBuildingItems);
             return @__ctrl;
         }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control981(System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            System.Web.UI.WebControls.ListItem __ctrl1;
+            __ctrl1 = this.__BuildControl__control982();
+            @__ctrl.Add(__ctrl1);
+            System.Web.UI.WebControls.ListItem __ctrl2;
+            __ctrl2 = this.__BuildControl__control983();
+            @__ctrl.Add(__ctrl2);
+            System.Web.UI.WebControls.ListItem __ctrl3;
+            __ctrl3 = this.__BuildControl__control984();
+            @__ctrl.Add(__ctrl3);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButtonList __BuildControlHidePasswordsRadioButton() {
+            System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButtonList();
+            this.HidePasswordsRadioButton = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "HidePasswordsRadioButton";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onclick", "showHidePasswordBlocks();");
+            this.__BuildControl__control981(@__ctrl.Items);
+            admin_systemsettings_default_aspx __BaseTypeInstance = this;
+            object[] __dataBuildingItems = new object[5];
+            __dataBuildingItems[0] = @__ctrl;
+            __dataBuildingItems[1] = null;
+            __dataBuildingItems[2] = 196012;
+            __dataBuildingItems[3] = 520;
+            __dataBuildingItems[4] = false;
+            __BaseTypeInstance.__PageInspector_SetTraceData(__dataBuildingItems);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control985() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                        ");
+            admin_systemsettings_default_aspx __BaseTypeInstance = this;
+            object[] __dataBuildingItems = new object[5];
+            __dataBuildingItems[0] = @__ctrl;
+            __dataBuildingItems[1] = null;
+            __dataBuildingItems[2] = 196532;
+            __dataBuildingItems[3] = 26;
+            __dataBuildingItems[4] = true;
+            __BaseTypeInstance.__PageInspector_SetTraceData(__dataBuildingItems);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control986() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                            Visible passwords are hidden after the time selected for 'Auto-hide passwords' on the Sessions tab.\r\n                        ");
+            admin_systemsettings_default_aspx __BaseTypeInstance = this;
+            object[] __dataBuildingItems = new object[5];
+            __dataBuildingItems[0] = @__ctrl;
+            __dataBuildingItems[1] = null;
+            __dataBuildingItems[2] = 196640;
+            __dataBuildingItems[3] = 155;
+            __dataBuildingItems[4] = true;
+            __BaseTypeInstance.__PageInspector_SetTraceData(__dataBuildingItems);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlHP_SetTime() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.HP_SetTime = @__ctrl;
+            @__ctrl.ID = "HP_SetTime";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "padding-top: 5px; padding-left: 7px;");
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control986();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+            admin_systemsettings_default_aspx __BaseTypeInstance = this;
+            object[] __dataBuildingItems = new object[5];
+            __dataBuildingItems[0] = @__ctrl;
+            __dataBuildingItems[1] = null;
+            __dataBuildingItems[2] = 196560;
+            __dataBuildingItems[3] = 230;
+            __dataBuildingItems[4] = false;
+            __BaseTypeInstance.__PageInspector_SetTraceData(__dataBuildingItems);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control988() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                        ");
+            admin_systemsettings_default_aspx __BaseTypeInstance = this;
+            object[] __dataBuildingItems = new object[5];
+            __dataBuildingItems[0] = @__ctrl;
+            __dataBuildingItems[1] = null;
+            __dataBuildingItems[2] = 196786;
+            __dataBuildingItems[3] = 26;
+            __dataBuildingItems[4] = true;
+            __BaseTypeInstance.__PageInspector_SetTraceData(__dataBuildingItems);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control989() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                            Visible passwords are hidden sooner the weaker they are, as rated by the Password Complexity rules on the Password Policy tab.\r\n                        ");
+            admin_systemsettings_default_aspx __BaseTypeInstance = this;
+            object[] __dataBuildingItems = new object[5];
+            __dataBuildingItems[0] = @__ctrl;
+            __dataBuildingItems[1] = null;
+            __dataBuildingItems[2] = 196890;
+            __dataBuildingItems[3] = 182;
+            __dataBuildingItems[4] = true;
+            __BaseTypeInstance.__PageInspector_SetTraceData(__dataBuildingItems);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlHP_Complexity() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            this.HP_Complexity = @__ctrl;
+            @__ctrl.ID = "HP_Complexity";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "padding-top: 5px; padding-left: 7px; display: none;");
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control989();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+            admin_systemsettings_default_aspx __BaseTypeInstance = this;
+            object[] __dataBuildingItems = new object[5];
+            __dataBuildingItems[0] = @__ctrl;
+            __dataBuildingItems[1] = null;
+            __dataBuildingItems[2] = 196815;
+            __dataBuildingItems[3] = 1600;
+            __dataBuildingItems[4] = false;
+            __BaseTypeInstance.__PageInspector_SetTraceData(__dataBuildingItems);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control995() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                        ");
+            admin_systemsettings_default_aspx __BaseTypeInstance = this;
+            object[] __dataBuildingItems = new object[5];
+            __dataBuildingItems[0] = @__ctrl;
+            __dataBuildingItems[1] = null;
+            __dataBuildingItems[2] = 198440;
+            __dataBuildingItems[3] = 26;
+            __dataBuildingItems[4] = true;
+            __BaseTypeInstance.__PageInspector_SetTraceData(__dataBuildingItems);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control996() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                        <table style=\"padding: 0px; border: 0px;\">\r\n                            <tr>\r\n                                <td>Hide passwords of length up to</td>\r\n                                <td>");
+            admin_systemsettings_default_aspx __BaseTypeInstance = this;
+            object[] __dataBuildingItems = new object[5];
+            __dataBuildingItems[0] = @__ctrl;
+            __dataBuildingItems[1] = null;
+            __dataBuildingItems[2] = 198520;
+            __dataBuildingItems[3] = 213;
+            __dataBuildingItems[4] = true;
+            __BaseTypeInstance.__PageInspector_SetTraceData(__dataBuildingItems);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlLengthValue1() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.LengthValue1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "LengthValue1";
+            @__ctrl.MaxLength = 5;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(50, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Text = "8";
+            admin_systemsettings_default_aspx __BaseTypeInstance = this;
+            object[] __dataBuildingItems = new object[5];
+            __dataBuildingItems[0] = @__ctrl;
+            __dataBuildingItems[1] = null;
+            __dataBuildingItems[2] = 198700;
+            __dataBuildingItems[3] = 90;
+            __dataBuildingItems[4] = false;
+            __BaseTypeInstance.__PageInspector_SetTraceData(__dataBuildingItems);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control997() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</td>\r\n                                <td>characters after</td>\r\n                                <td>");
+            admin_systemsettings_default_aspx __BaseTypeInstance = this;
+            object[] __dataBuildingItems = new object[5];
+            __dataBuildingItems[0] = @__ctrl;
+            __dataBuildingItems[1] = null;
+            __dataBuildingItems[2] = 198790;
+            __dataBuildingItems[3] = 102;
+            __dataBuildingItems[4] = true;
+            __BaseTypeInstance.__PageInspector_SetTraceData(__dataBuildingItems);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlHideIn1() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.HideIn1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "HideIn1";
+            @__ctrl.MaxLength = 5;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(50, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Text = "60";
+            admin_systemsettings_default_aspx __BaseTypeInstance = this;
+            object[] __dataBuildingItems = new object[5];
+            __dataBuildingItems[0] = @__ctrl;
+            __dataBuildingItems[1] = null;
+            __dataBuildingItems[2] = 198910;
+            __dataBuildingItems[3] = 90;
+            __dataBuildingItems[4] = false;
+            __BaseTypeInstance.__PageInspector_SetTraceData(__dataBuildingItems);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control998() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</td>\r\n                                <td>seconds</td>\r\n                            </tr>\r\n                            <tr>\r\n                                <td>Hide passwords of length up to</td>\r\n                                <td>");
+            admin_systemsettings_default_aspx __BaseTypeInstance = this;
+            object[] __dataBuildingItems = new object[5];
+            __dataBuildingItems[0] = @__ctrl;
+            __dataBuildingItems[1] = null;
+            __dataBuildingItems[2] = 199000;
+            __dataBuildingItems[3] = 235;
+            __dataBuildingItems[4] = true;
+            __BaseTypeInstance.__PageInspector_SetTraceData(__dataBuildingItems);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlLengthValue2() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.LengthValue2 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "LengthValue2";
+            @__ctrl.MaxLength = 5;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(50, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Text = "12";
+            admin_systemsettings_default_aspx __BaseTypeInstance = this;
+            object[] __dataBuildingItems = new object[5];
+            __dataBuildingItems[0] = @__ctrl;
+            __dataBuildingItems[1] = null;
+            __dataBuildingItems[2] = 199250;
+            __dataBuildingItems[3] = 90;
+            __dataBuildingItems[4] = false;
+            __BaseTypeInstance.__PageInspector_SetTraceData(__dataBuildingItems);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control999() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</td>\r\n                                <td>characters after</td>\r\n                                <td>");
+            admin_systemsettings_default_aspx __BaseTypeInstance = this;
+            object[] __dataBuildingItems = new object[5];
+            __dataBuildingItems[0] = @__ctrl;
+            __dataBuildingItems[1] = null;
+            __dataBuildingItems[2] = 199340;
+            __dataBuildingItems[3] = 102;
+            __dataBuildingItems[4] = true;
+            __BaseTypeInstance.__PageInspector_SetTraceData(__dataBuildingItems);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlHideIn2() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.HideIn2 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "HideIn2";
+            @__ctrl.MaxLength = 5;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(50, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Text = "30";
+            admin_systemsettings_default_aspx __BaseTypeInstance = this;
+            object[] __dataBuildingItems = new object[5];
+            __dataBuildingItems[0] = @__ctrl;
+            __dataBuildingItems[1] = null;
+            __dataBuildingItems[2] = 199460;
+            __dataBuildingItems[3] = 90;
+            __dataBuildingItems[4] = false;
+            __BaseTypeInstance.__PageInspector_SetTraceData(__dataBuildingItems);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control1000() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</td>\r\n                                <td>seconds</td>\r\n                            </tr>\r\n                            <tr>\r\n                                <td>Hide passwords of length up to</td>\r\n                                <td>");
+            admin_systemsettings_default_aspx __BaseTypeInstance = this;
+            object[] __dataBuildingItems = new object[5];
+            __dataBuildingItems[0] = @__ctrl;
+            __dataBuildingItems[1] = null;
+            __dataBuildingItems[2] = 199550;
+            __dataBuildingItems[3] = 235;
+            __dataBuildingItems[4] = true;
+            __BaseTypeInstance.__PageInspector_SetTraceData(__dataBuildingItems);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlLengthValue3() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.LengthValue3 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "LengthValue3";
+            @__ctrl.MaxLength = 5;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(50, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Text = "16";
+            admin_systemsettings_default_aspx __BaseTypeInstance = this;
+            object[] __dataBuildingItems = new object[5];
+            __dataBuildingItems[0] = @__ctrl;
+            __dataBuildingItems[1] = null;
+            __dataBuildingItems[2] = 199800;
+            __dataBuildingItems[3] = 90;
+            __dataBuildingItems[4] = false;
+            __BaseTypeInstance.__PageInspector_SetTraceData(__dataBuildingItems);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control1001() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</td>\r\n                                <td>characters after</td>\r\n                                <td>");
+            admin_systemsettings_default_aspx __BaseTypeInstance = this;
+            object[] __dataBuildingItems = new object[5];
+            __dataBuildingItems[0] = @__ctrl;
+            __dataBuildingItems[1] = null;
+            __dataBuildingItems[2] = 199890;
+            __dataBuildingItems[3] = 102;
+            __dataBuildingItems[4] = true;
+            __BaseTypeInstance.__PageInspector_SetTraceData(__dataBuildingItems);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox __BuildControlHideIn3() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.HideIn3 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "HideIn3";
+            @__ctrl.MaxLength = 5;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(50, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Text = "15";
+            admin_systemsettings_default_aspx __BaseTypeInstance = this;
+            object[] __dataBuildingItems = new object[5];
+            __dataBuildingItems[0] = @__ctrl;
+            __dataBuildingItems[1] = null;
+            __dataBuildingItems[2] = 200010;
+            __dataBuildingItems[3] = 90;
+            __dataBuildingItems[4] = false;
+            __BaseTypeInstance.__PageInspector_SetTraceData(__dataBuildingItems);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control1002() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</td>\r\n                                <td>seconds</td>\r\n                            </tr>\r\n                        </table>\r\n                    ");
+            admin_systemsettings_default_aspx __BaseTypeInstance = this;
+            object[] __dataBuildingItems = new object[5];
+            __dataBuildingItems[0] = @__ctrl;
+            __dataBuildingItems[1] = null;
+            __dataBuildingItems[2] = 200100;
+            __dataBuildingItems[3] = 146;
+            __dataBuildingItems[4] = true;
+            __BaseTypeInstance.__PageInspector_SetTraceData(__dataBuildingItems);
+            return @__ctrl;
+        }
     }
 }

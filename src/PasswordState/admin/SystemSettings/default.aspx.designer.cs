@@ -608,5 +608,469 @@ namespace ASP {
             @__ctrl2 = this.__BuildControl__control949();
             @__ctrl.Add(@__ctrl2);
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control662() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            this.__PageInspector_SetTraceData(@__ctrl, null, 147157, 337, true);
+            @__ctrl.Text = "\r\n\r\n                    <div style=\"padding: 10px;\">\r\n                        <br />\r\n                        Please select appropriate options for Password Lists in Passwordstate.<br /><br /><br />\r\n\r\n                        <strong>Allow users to export the passwords of Private Password Lists:</strong><br />\r\n                        ";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control664() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control665() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control663(System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control664();
+            @__ctrl.Add(@__ctrl1);
+            System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control665();
+            @__ctrl.Add(@__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlExportPrivatePasswordLists() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.ExportPrivatePasswordLists = @__ctrl;
+            this.__PageInspector_SetTraceData(@__ctrl, null, 147492, 316, false);
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ExportPrivatePasswordLists";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control663(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control666() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            this.__PageInspector_SetTraceData(@__ctrl, null, 147808, 178, true);
+            @__ctrl.Text = "\r\n\r\n                        <br /><br />\r\n\r\n                        <strong>Allow users to export the passwords of Shared Password Lists:</strong><br />\r\n                        ";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control668() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control669() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control667(System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control668();
+            @__ctrl.Add(@__ctrl1);
+            System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control669();
+            @__ctrl.Add(@__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlExportSharedPasswordLists() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.ExportSharedPasswordLists = @__ctrl;
+            this.__PageInspector_SetTraceData(@__ctrl, null, 147985, 316, false);
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ExportSharedPasswordLists";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control667(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control670() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            this.__PageInspector_SetTraceData(@__ctrl, null, 148301, 198, true);
+            @__ctrl.Text = "\r\n\r\n                        <br /><br />\r\n\r\n                        <strong>When exporting and importing passwords as CSV files, use the following code page:</strong><br />\r\n                        ";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control672() {
+            Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            this.__PageInspector_SetTraceData(@__ctrl, null, 148750, 80, false);
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Unicode (UTF-8)";
+            @__ctrl.Value = "65001";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control673() {
+            Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            this.__PageInspector_SetTraceData(@__ctrl, null, 148840, 80, false);
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Western European (Windows)";
+            @__ctrl.Value = "1252";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control674() {
+            Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            this.__PageInspector_SetTraceData(@__ctrl, null, 148930, 80, false);
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "US-ASCII";
+            @__ctrl.Value = "20127";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control675() {
+            Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            this.__PageInspector_SetTraceData(@__ctrl, null, 149020, 80, false);
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Unicode";
+            @__ctrl.Value = "1200";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private Telerik.Web.UI.RadComboBoxItem __BuildControl__control676() {
+            Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new Telerik.Web.UI.RadComboBoxItem();
+            this.__PageInspector_SetTraceData(@__ctrl, null, 149110, 80, false);
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Western European (ISO)";
+            @__ctrl.Value = "28591";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control671(Telerik.Web.UI.RadComboBoxItemCollection @__ctrl) {
+            Telerik.Web.UI.RadComboBoxItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control672();
+            @__ctrl.Add(@__ctrl1);
+            Telerik.Web.UI.RadComboBoxItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control673();
+            @__ctrl.Add(@__ctrl2);
+            Telerik.Web.UI.RadComboBoxItem @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control674();
+            @__ctrl.Add(@__ctrl3);
+            Telerik.Web.UI.RadComboBoxItem @__ctrl4;
+            @__ctrl4 = this.__BuildControl__control675();
+            @__ctrl.Add(@__ctrl4);
+            Telerik.Web.UI.RadComboBoxItem @__ctrl5;
+            @__ctrl5 = this.__BuildControl__control676();
+            @__ctrl.Add(@__ctrl5);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBox __BuildControlCodePage() {
+            global::Telerik.Web.UI.RadComboBox @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBox();
+            this.CodePage = @__ctrl;
+            this.__PageInspector_SetTraceData(@__ctrl, null, 148500, 12550, false);
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CodePage";
+            @__ctrl.Skin = "Metro";
+            global::System.Web.UI.WebControls.Unit __unitWidth1 = new global::System.Web.UI.WebControls.Unit(300, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Width = __unitWidth1;
+            this.__BuildControl__control671(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control814() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            this.__PageInspector_SetTraceData(@__ctrl, null, 161050, 257, true);
+            @__ctrl.Text = "\r\n\r\n                        <br /><br />\r\n\r\n                        <strong>When creating nested Password Lists, users must have the following permissions on the parent Password List (Admin access is always allowed):</strong><br />\r\n                        ";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control816() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "View";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control817() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Modify";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control815(System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control816();
+            @__ctrl.Add(@__ctrl1);
+            System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control817();
+            @__ctrl.Add(@__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.CheckBoxList __BuildControlCreatePLParentAccess() {
+            global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
+            this.CreatePLParentAccess = @__ctrl;
+            this.__PageInspector_SetTraceData(@__ctrl, null, 161260, 306, false);
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CreatePLParentAccess";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            @__ctrl.AutoPostBack = true;
+            this.__BuildControl__control815(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control818() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            this.__PageInspector_SetTraceData(@__ctrl, null, 161566, 219, true);
+            @__ctrl.Text = "\r\n\r\n                        <br /><br />\r\n\r\n                        <strong>Allow users with Modify permissions to a Password List to also edit the settings of the Password List:</strong><br />\r\n                        ";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control820() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control821() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control819(System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control820();
+            @__ctrl.Add(@__ctrl1);
+            System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control821();
+            @__ctrl.Add(@__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlModifyPermission() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.ModifyPermission = @__ctrl;
+            this.__PageInspector_SetTraceData(@__ctrl, null, 161790, 316, false);
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ModifyPermission";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control819(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control823() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            this.__PageInspector_SetTraceData(@__ctrl, null, 162106, 204, true);
+            @__ctrl.Text = "\r\n\r\n                        <br /><br />\r\n\r\n                        <strong>Prevent Security Administrators from granting themselves permissions to Password Lists:</strong><br />\r\n                        ";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control825() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control826() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control824(System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control825();
+            @__ctrl.Add(@__ctrl1);
+            System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control826();
+            @__ctrl.Add(@__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlPreventSecAdminPLPermissions() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.PreventSecAdminPLPermissions = @__ctrl;
+            this.__PageInspector_SetTraceData(@__ctrl, null, 162310, 316, false);
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PreventSecAdminPLPermissions";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control824(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control827() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            this.__PageInspector_SetTraceData(@__ctrl, null, 162626, 234, true);
+            @__ctrl.Text = "\r\n\r\n                        <br /><br />\r\n\r\n                        <strong>When a user creates a new Password List Template, automatically grant them Administrator permissions to the Template:</strong><br />\r\n                        ";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control829() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control830() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control828(System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control829();
+            @__ctrl.Add(@__ctrl1);
+            System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control830();
+            @__ctrl.Add(@__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlAddCreatorToTemplatePermissions() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.AddCreatorToTemplatePermissions = @__ctrl;
+            this.__PageInspector_SetTraceData(@__ctrl, null, 162860, 316, false);
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AddCreatorToTemplatePermissions";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control828(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control831() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            this.__PageInspector_SetTraceData(@__ctrl, null, 163176, 195, true);
+            @__ctrl.Text = "\r\n\r\n                        <br /><br />\r\n\r\n                        <strong>Hide the inbuilt Password List Templates which are shipped with Passwordstate:</strong><br />\r\n                        ";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control833() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control834() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Selected = true;
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control832(System.Web.UI.WebControls.ListItemCollection @__ctrl) {
+            System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control833();
+            @__ctrl.Add(@__ctrl1);
+            System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control834();
+            @__ctrl.Add(@__ctrl2);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlHideInbuiltTemplates() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.HideInbuiltTemplates = @__ctrl;
+            this.__PageInspector_SetTraceData(@__ctrl, null, 163370, 316, false);
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "HideInbuiltTemplates";
+            @__ctrl.RepeatDirection = System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control832(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control835() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            this.__PageInspector_SetTraceData(@__ctrl, null, 171160, 199, true);
+            @__ctrl.Text = "\r\n\r\n                        <br /><br />\r\n\r\n                        <strong>When copying settings from a Template to a Password List, also copy the following:</strong><br />\r\n                        ";
+            return @__ctrl;
+        }
     }
 }

@@ -106,12 +106,12 @@ public partial class admin_systemsettings_default : BasePage
         ProxyServer.Text = Settings.GetStringSetting(SettingName.ProxyServer);
         ProxyPort.Text = Settings.GetIntSetting(SettingName.ProxyPort).ToString();
         ProxyAuthenticationEnabled.Checked = Settings.GetBooleanSetting(SettingName.ProxyAuthenticationEnabled);
-        ProxyUsername.Text = Settings.GetStringSetting(SettingName.ProxyUsername);
+        ProxyUserName.Text = Settings.GetStringSetting(SettingName.ProxyUsername);
 
         EmailEnabledCheckbox.Checked = Settings.GetBooleanSetting(SettingName.MailEnabled);
-        MailServer.Text = Settings.GetStringSetting(SettingName.MailServer);
-        MailPort.Text = Settings.GetIntSetting(SettingName.MailPort).ToString();
-        FromEmailAddress.Text = Settings.GetStringSetting(SettingName.MailFromAddress);
+        EmailServer.Text = Settings.GetStringSetting(SettingName.MailServer);
+        PortNumber.Text = Settings.GetIntSetting(SettingName.MailPort).ToString();
+        MB_SMTPAddress.Text = Settings.GetStringSetting(SettingName.MailFromAddress);
         ReplyToEmailAddress.Text = Settings.GetStringSetting(SettingName.MailReplyToAddress);
         SubjectLine.Text = Settings.GetStringSetting(SettingName.MailSubjectLine);
 
@@ -140,7 +140,7 @@ public partial class admin_systemsettings_default : BasePage
 
         HideServerDomainCheckBox.Checked = Settings.GetBooleanSetting(SettingName.HideServerDomain);
 
-        AutoClearClipboard.Checked = Settings.GetBooleanSetting(SettingName.AutoClearClipboard);
+        AutoClearClipboard.Text = Settings.GetIntSetting(SettingName.AutoClearClipboard).ToString();
 
         string current = Settings.GetEnumSetting(SettingName.AutoHidePasswords).ToString();
         switch (current)
@@ -157,7 +157,7 @@ public partial class admin_systemsettings_default : BasePage
 
         }
 
-        AutoHidePasswordsText.Text = Settings.GetIntSetting(SettingName.AutoHidePasswordsText).ToString();
+        AutoHidePasswordsText.SelectedValue = Settings.GetIntSetting(SettingName.AutoHidePasswordsText).ToString();
         HighPerformanceModeFrequentlyText.Text = Settings.GetIntSetting(SettingName.HighPerformanceModeFrequently).ToString();
         HighPerformanceModeInfrequentlyText.Text = Settings.GetIntSetting(SettingName.HighPerformanceModeInfrequently).ToString();
         try
@@ -366,14 +366,14 @@ public partial class admin_systemsettings_default : BasePage
         Settings.SetSetting(SettingName.ProxyServer, ProxyServer.Text);
         Settings.SetSetting(SettingName.ProxyPort, ProxyPort.Text);
         Settings.SetSetting(SettingName.ProxyAuthenticationEnabled, ProxyAuthenticationEnabled.Checked);
-        Settings.SetSetting(SettingName.ProxyUsername, ProxyUsername.Text);
+        Settings.SetSetting(SettingName.ProxyUsername, ProxyUserName.Text);
         if (!String.IsNullOrWhiteSpace(ProxyPassword.Text)) Settings.SetSetting(SettingName.ProxyPasswordEncrypted, Settings.SetStringSetting(SettingName.ProxyPassword, ProxyPassword.Text));
 
         Settings.SetSetting(SettingName.MailEnabled, EmailEnabledCheckbox.Checked);
-        Settings.SetSetting(SettingName.MailServer, MailServer.Text);
-        Settings.SetSetting(SettingName.MailPort, MailPort.Text);
-        if (!String.IsNullOrWhiteSpace(MailPassword.Text)) Settings.SetSetting(SettingName.MailPasswordEncrypted, Settings.SetStringSetting(SettingName.MailPassword, MailPassword.Text));
-        Settings.SetSetting(SettingName.MailFromAddress, FromEmailAddress.Text);
+        Settings.SetSetting(SettingName.MailServer, EmailServer.Text);
+        Settings.SetSetting(SettingName.MailPort, PortNumber.Text);
+        if (!String.IsNullOrWhiteSpace(Password.Text)) Settings.SetSetting(SettingName.MailPasswordEncrypted, Settings.SetStringSetting(SettingName.MailPassword, Password.Text));
+        Settings.SetSetting(SettingName.MailFromAddress, MB_SMTPAddress.Text);
         Settings.SetSetting(SettingName.MailReplyToAddress, ReplyToEmailAddress.Text);
         Settings.SetSetting(SettingName.MailSubjectLine, SubjectLine.Text);
 
@@ -400,7 +400,7 @@ public partial class admin_systemsettings_default : BasePage
 
         Settings.SetSetting(SettingName.HideServerDomain, HideServerDomainCheckBox.Checked);
 
-        Settings.SetSetting(SettingName.AutoClearClipboard, AutoClearClipboard.Checked);
+        Settings.SetSetting(SettingName.AutoClearClipboard, AutoClearClipboard.Text);
 
         var sText = AutoHidePasswordsText.Text;
         var current = 5;

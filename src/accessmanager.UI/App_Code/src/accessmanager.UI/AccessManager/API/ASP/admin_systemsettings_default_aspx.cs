@@ -246,6 +246,67 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.CheckBox __BuildControlProxyEnabledCheckbox() {
+            global::System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
+            this.ProxyEnabledCheckbox = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ProxyEnabledCheckbox";
+            @__ctrl.Text = "Use a proxy server";
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl, null, 206130, 90, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1255() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                    <br /><br />\r\n                                    ");
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl, null, 206220, 88, true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1256() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("&nbsp;:&nbsp;");
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl, null, 207257, 13, true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlProxyPort() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.ProxyPort = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ProxyPort";
+            @__ctrl.MaxLength = 10;
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(100D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl, null, 207270, 85, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.CheckBox __BuildControlProxyAuthenticationEnabled() {
+            global::System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
+            this.ProxyAuthenticationEnabled = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ProxyAuthenticationEnabled";
+            @__ctrl.Text = "The proxy server requires authentication";
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl, null, 207890, 110, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1257() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("<br />\r\n                                            ");
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl, null, 208000, 52, true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Telerik.Web.UI.RadPageView __BuildControlProxyServerPage() {
             global::Telerik.Web.UI.RadPageView @__ctrl;
             @__ctrl = new global::Telerik.Web.UI.RadPageView();
@@ -256,6 +317,12 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control1021();
             global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
+            global::System.Web.UI.WebControls.CheckBox __ctrl20;
+            __ctrl20 = this.__BuildControlProxyEnabledCheckbox();
+            __parser.AddParsedSubObject(__ctrl20);
+            global::System.Web.UI.LiteralControl __ctrl21;
+            __ctrl21 = this.__BuildControl__control1255();
+            __parser.AddParsedSubObject(__ctrl21);
             global::System.Web.UI.WebControls.Image __ctrl2;
             __ctrl2 = this.__BuildControlImage17();
             __parser.AddParsedSubObject(__ctrl2);
@@ -265,9 +332,21 @@ namespace ASP {
             global::System.Web.UI.WebControls.TextBox __ctrl4;
             __ctrl4 = this.__BuildControlProxyServer();
             __parser.AddParsedSubObject(__ctrl4);
+            global::System.Web.UI.LiteralControl __ctrl22;
+            __ctrl22 = this.__BuildControl__control1256();
+            __parser.AddParsedSubObject(__ctrl22);
+            global::System.Web.UI.WebControls.TextBox __ctrl23;
+            __ctrl23 = this.__BuildControlProxyPort();
+            __parser.AddParsedSubObject(__ctrl23);
             global::System.Web.UI.LiteralControl __ctrl5;
             __ctrl5 = this.__BuildControl__control1023();
             __parser.AddParsedSubObject(__ctrl5);
+            global::System.Web.UI.WebControls.CheckBox __ctrl24;
+            __ctrl24 = this.__BuildControlProxyAuthenticationEnabled();
+            __parser.AddParsedSubObject(__ctrl24);
+            global::System.Web.UI.LiteralControl __ctrl25;
+            __ctrl25 = this.__BuildControl__control1257();
+            __parser.AddParsedSubObject(__ctrl25);
             global::System.Web.UI.WebControls.TextBox __ctrl6;
             __ctrl6 = this.__BuildControlProxyUserName();
             __parser.AddParsedSubObject(__ctrl6);
@@ -439,6 +518,26 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1258() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                    <br />\r\n                    ");
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl, null, 214110, 50, true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.CheckBox __BuildControlUsageTrackingCheckBox() {
+            global::System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
+            this.UsageTrackingCheckBox = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "UsageTrackingCheckBox";
+            @__ctrl.Text = "Enable usage tracking";
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl, null, 214130, 80, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlUsageTrackingDIV() {
             global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("div");
@@ -448,6 +547,12 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.__BuildControl__control1036();
             global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            global::System.Web.UI.LiteralControl __ctrl6;
+            __ctrl6 = this.__BuildControl__control1258();
+            __parser.AddParsedSubObject(__ctrl6);
+            global::System.Web.UI.WebControls.CheckBox __ctrl7;
+            __ctrl7 = this.__BuildControlUsageTrackingCheckBox();
+            __parser.AddParsedSubObject(__ctrl7);
             __parser.AddParsedSubObject(__ctrl1);
             global::System.Web.UI.WebControls.RadioButtonList __ctrl2;
             __ctrl2 = this.__BuildControlTrackingCodePosition();
@@ -525,6 +630,112 @@ namespace ASP {
             @__ctrl.Text = "No Policy Required";
             @__ctrl.Value = "No Policy";
             this.__PageInspector_SetTraceData(new object[] {@__ctrl, null, 216288, 71, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control1047(global::Telerik.Web.UI.RadComboBoxItemCollection @__ctrl) {
+            global::Telerik.Web.UI.RadComboBoxItem __ctrl1;
+            global::Telerik.Web.UI.RadComboBoxItem __ctrl2;
+            global::Telerik.Web.UI.RadComboBoxItem __ctrl3;
+            __ctrl1 = this.__BuildControl__control1048();
+            @__ctrl.Add(__ctrl1);
+            __ctrl2 = this.__BuildControl__control1049();
+            @__ctrl.Add(__ctrl2);
+            __ctrl3 = this.__BuildControl__control1050();
+            @__ctrl.Add(__ctrl3);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control1049() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Accept Policy Once";
+            @__ctrl.Value = "Once";
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl, null, 216359, 62, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control1050() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Accept Policy at Every Sign In";
+            @__ctrl.Value = "Every Sign In";
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl, null, 216434, 83, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBox __BuildControlUAPComboBox() {
+            global::Telerik.Web.UI.RadComboBox @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBox();
+            this.UAPComboBox = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "UAPComboBox";
+            @__ctrl.Skin = "Metro";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(300D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control1047(@__ctrl.Items);
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl, null, 216145, 405, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1051() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                    </td>\r\n                    </tr>\r\n                    </table>\r\n                    <br /><br />\r\n                    <strong>User Acceptance Policy text (shown to users when they sign in):</strong><br />\r\n                    ");
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl, null, 216550, 248, true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadEditor __BuildControlRadEditor1() {
+            global::Telerik.Web.UI.RadEditor @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadEditor();
+            this.RadEditor1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RadEditor1";
+            @__ctrl.Skin = "Metro";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(100D, global::System.Web.UI.WebControls.UnitType.Percentage);
+            @__ctrl.Height = new global::System.Web.UI.WebControls.Unit(400D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl, null, 216780, 120, false});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1053() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                    <br />\r\n                    </div>\r\n                ");
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl, null, 216900, 74, true});
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadPageView __BuildControlUserAcceptancePolicyPage() {
+            global::Telerik.Web.UI.RadPageView @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadPageView();
+            this.UserAcceptancePolicyPage = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "UserAcceptancePolicyPage";
+            global::System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control1046();
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+            global::Telerik.Web.UI.RadComboBox __ctrl2;
+            __ctrl2 = this.__BuildControlUAPComboBox();
+            __parser.AddParsedSubObject(__ctrl2);
+            global::System.Web.UI.LiteralControl __ctrl3;
+            __ctrl3 = this.__BuildControl__control1051();
+            __parser.AddParsedSubObject(__ctrl3);
+            global::Telerik.Web.UI.RadEditor __ctrl4;
+            __ctrl4 = this.__BuildControlRadEditor1();
+            __parser.AddParsedSubObject(__ctrl4);
+            global::System.Web.UI.LiteralControl __ctrl5;
+            __ctrl5 = this.__BuildControl__control1053();
+            __parser.AddParsedSubObject(__ctrl5);
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl, null, 215568, 1372, false});
             return @__ctrl;
         }
     }
