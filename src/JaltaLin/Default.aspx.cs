@@ -392,6 +392,8 @@ namespace ASP
             this.DefaultPasswordGenerator = __ctrl;
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "DefaultPasswordGenerator";
+            __ctrl.DataTextField = "Name";
+            __ctrl.DataValueField = "Id";
             __ctrl.Skin = "Metro";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(300, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.AutoPostBack = true;
@@ -410,6 +412,8 @@ namespace ASP
             this.DefaultPasswordGeneratorToolbar = __ctrl;
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "DefaultPasswordGeneratorToolbar";
+            __ctrl.DataTextField = "Name";
+            __ctrl.DataValueField = "Id";
             __ctrl.Skin = "Metro";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(300, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.AutoPostBack = true;

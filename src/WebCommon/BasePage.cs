@@ -32,6 +32,12 @@ namespace WebCommon
             banner.Text = html;
         }
 
+        // No indentation: Mono's writer indents the content of a multi-line text box, which would post back as part of its text.
+        protected override HtmlTextWriter CreateHtmlTextWriter(System.IO.TextWriter writer)
+        {
+            return new HtmlTextWriter(writer, "");
+        }
+
         protected void SetupFirstFocusedControl(string clientId)
         {
             ClientScript.RegisterStartupScript(typeof(BasePage), "FirstFocus",

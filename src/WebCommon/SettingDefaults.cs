@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace WebCommon
 {
-    // What a fresh install shows. A setting without an entry here reads as "" (the generated inputs' defaults come later).
+    // What a fresh install shows. A setting without an entry here reads as "".
     public static class SettingDefaults
     {
         public const UserAcceptancePolicyMode UserAcceptancePolicyMode = global::WebCommon.UserAcceptancePolicyMode.NoPolicy;
@@ -34,7 +34,7 @@ namespace WebCommon
             { SettingName.PasswordPolicyCanEditRetentionInterval, "True" }, { SettingName.PasswordPolicyCanEditRetentionIntervalWhenCheckedOut, "False" },
             { SettingName.PasswordPolicyRetentionInterval, "90" }, { SettingName.AuditLogRetentionInterval, "365" },
             // Sessions (day flags: Sunday..Saturday)
-            { SettingName.PrivilegedSessionEnforceDayOfTheWeek, "0111110" }, { SettingName.RdpClientCertificateValidation, "Warn" },
+            { SettingName.PrivilegedSessionEnforceDayOfTheWeek, "Monday;Tuesday;Wednesday;Thursday;Friday" }, { SettingName.RdpClientCertificateValidation, "Warn" },
             { SettingName.InactivityTimeout, "240" }, { SettingName.RemoteSessionTimeout, "240" },
             { SettingName.SuperuserInactivityTimeoutEnabled, "False" }, { SettingName.AccessLimited, "False" },
             { SettingName.AutoClearClipboard, "30" }, { SettingName.AutoHidePasswords, "Activated" }, { SettingName.AutoHidePasswordsText, "5" },
@@ -67,6 +67,38 @@ namespace WebCommon
             { SettingName.ProxyPassword, "" }, { SettingName.ProxyPasswordEncrypted, "False" },
             { SettingName.UsageTrackingEnabled, "False" },
             { SettingName.UserAcceptancePolicyMode, "NoPolicy" }, { SettingName.UserAcceptancePolicyText, "" },
+            // Branding: the markup defaults of the generated inputs
+            { SettingName.ShowBuilNoToAllUsers, "True" }, { SettingName.HeaderColumnPadding, "10" },
+            { SettingName.TitleLogoChanged, "0" }, { SettingName.DialogLogoChanged, "0" }, { SettingName.MobileLogoChanged, "0" },
+            { SettingName.BaseColorPalette, "#2B579A" }, { SettingName.BasePalettePreview, "#000000" },
+            { SettingName.BackgroundColorPalette, "#FFFFFF" }, { SettingName.BackgroundPalettePreview, "#000000" },
+            { SettingName.CheckForNewUpdates, "0" }, { SettingName.ShowNewBuildsTo, "0" },
+            // Email Options: the markup defaults of the generated inputs
+            { SettingName.FailedLoginThresholdCount, "5" }, { SettingName.FailedLoginThresholdTime, "10" },
+            { SettingName.ExcessiveEvents, "5" }, { SettingName.ExcessiveMinutes, "10" },
+            { SettingName.SendSelfDestructFromUser, "False" }, { SettingName.SendAccessRequestsTo, "0" },
+            { SettingName.SendAccessRequestsToSecurityAdmins, "0" }, { SettingName.ExportPasswordsAlert, "0" },
+            { SettingName.MailTLS, "False" }, { SettingName.UseMailboxtoSend, "False" },
+            // Password List Options: the markup defaults of the generated inputs
+            { SettingName.ExportPrivatePasswordLists, "True" }, { SettingName.ExportSharedPasswordLists, "True" },
+            { SettingName.CodePage, "65001" }, { SettingName.ModifyPermission, "False" },
+            { SettingName.PreventSecAdminPLPermissions, "False" }, { SettingName.AddCreatorToTemplatePermissions, "True" },
+            { SettingName.HideInbuiltTemplates, "False" }, { SettingName.AllowImageChangeLinkingTemplate, "True" },
+            { SettingName.OverrideNewSharedPasswordListSettings, "False" },
+            { SettingName.OverrideNewPrivatePasswordListSettings, "False" }, { SettingName.CopyMoveForViewAccess, "False" },
+            { SettingName.CopyMoveViewAllLists, "False" }, { SettingName.RestrictUserSearchToCommonGroups, "False" },
+            { SettingName.AddPrivatePasswordList, "False" }, { SettingName.AddSharedPasswordList, "False" },
+            { SettingName.ShowAccountTypeLabel, "False" }, { SettingName.NewPasswordListPermissions, "A" },
+            { SettingName.AutoListAdminAccess, "0" }, { SettingName.DeletedPasswordListAlert, "1" },
+            { SettingName.SyncLinkedPasswordDeleteStatus, "True" },
+            // Password Options, Password Reset Options, Syslog, Usage Tracking: the markup defaults of the generated inputs
+            { SettingName.DefaultPasswordGenerator, "1" }, { SettingName.DefaultPasswordGeneratorToolbar, "1" },
+            { SettingName.BadPasswordStrengthIndicator, "5" }, { SettingName.GuestCanCreatePasswords, "True" },
+            { SettingName.ViewCanCreatePasswords, "True" }, { SettingName.HidePasswordsRadioButton, "T" },
+            { SettingName.LengthValue1, "8" }, { SettingName.HideIn1, "60" }, { SettingName.LengthValue2, "12" },
+            { SettingName.HideIn2, "30" }, { SettingName.LengthValue3, "16" }, { SettingName.HideIn3, "15" },
+            { SettingName.ValidateADPasswordsInSync, "True" }, { SettingName.AllowADActions, "True" },
+            { SettingName.SyslogServerPort, "514" }, { SettingName.TrackingCodePosition, "0" },
         };
 
         public static string Get(SettingName name)

@@ -13,8 +13,8 @@ using System.Xml.Linq;
 namespace WebCommon
 {
     // The settings store: App_Data/Settings.xml, <settings><setting name="MailServer">value</setting>...</settings>,
-    // created with every default on first read, rewritten atomically on each SetSetting. A missing or empty value reads
-    // as its default. Secrets are stored as base64(IV + AES-CBC ciphertext) under the key in App_Data/Settings.key.
+    // created with every default on first read, rewritten atomically on each SetSetting. A missing value reads as its
+    // default (and an int, bool or enum that does not parse). Secrets are stored as base64(IV + AES-CBC ciphertext) under the key in App_Data/Settings.key.
     public static class Settings
     {
         public static string SplitByDelimiter = "\r\n";
@@ -37,7 +37,7 @@ namespace WebCommon
             {
                 string value;
                 Load().TryGetValue(name.ToString(), out value);
-                return String.IsNullOrEmpty(value) ? SettingDefaults.Get(name) ?? "" : value;
+                return value ?? SettingDefaults.Get(name) ?? "";
             }
         }
 
@@ -65,13 +65,10 @@ namespace WebCommon
             return ParseEnum(type, GetStringSetting(name)) ?? ParseEnum(type, SettingDefaults.Get(name)) ?? Enum.GetValues(type).GetValue(0);
         }
 
-        // itemValue is a day name "Sunday".."Saturday"; the flags are stored as seven 0/1 digits in DayOfWeek order.
+        // A multi-value setting (the days of the week, a check box list) is stored as its selected items joined by Dbdelimiter.
         public static bool GetBooleanSettingItem(SettingName name, string itemValue)
         {
-            int day = (int)(DayOfWeek)Enum.Parse(typeof(DayOfWeek), itemValue, true);
-            string flags = GetStringSetting(name);
-            if (flags.Length != 7 || flags.Trim('0', '1') != "") flags = SettingDefaults.Get(name) ?? "0000000";
-            return flags[day] == '1';
+            return GetStringSetting(name).Split(new[] { Dbdelimiter }, StringSplitOptions.RemoveEmptyEntries).Contains(itemValue);
         }
 
         public static int GetIntComplexityRule(ComplexityLevel level)
@@ -94,7 +91,8 @@ namespace WebCommon
 
         public static void SetSetting(SettingName name, bool sunday, bool monday, bool tuesday, bool wednesday, bool thursday, bool friday, bool saturday)
         {
-            Store(name, String.Concat(new[] { sunday, monday, tuesday, wednesday, thursday, friday, saturday }.Select(day => day ? "1" : "0")));
+            bool[] days = { sunday, monday, tuesday, wednesday, thursday, friday, saturday };
+            Store(name, String.Join(Dbdelimiter, Enumerable.Range(0, 7).Where(day => days[day]).Select(day => ((DayOfWeek)day).ToString())));
         }
 
         // Stores the secret encrypted under name; the caller keeps the result under the matching ...Encrypted flag.

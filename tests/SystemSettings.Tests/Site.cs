@@ -43,6 +43,15 @@ public sealed class Site : IDisposable
     public string Log(string name) { var p = Path.Combine(Root, ".run", name); return File.Exists(p) ? File.ReadAllText(p) : ""; }
     public string StoreFile => Path.Combine(Root, "App_Data", "Settings.xml");
 
+    // what another writer (an older version, an admin's edit) left in the store
+    public void Store(string name, string value)
+    {
+        var doc = System.Xml.Linq.XDocument.Load(StoreFile);
+        doc.Descendants("setting").First(s => (string)s.Attribute("name") == name).Value = value;
+        doc.Save(StoreFile);
+        File.SetLastWriteTimeUtc(StoreFile, DateTime.UtcNow.AddSeconds(1));
+    }
+
     // the value the store holds for a setting, as the file on disk says
     public string Stored(string name) =>
         System.Xml.Linq.XDocument.Load(StoreFile).Descendants("setting").FirstOrDefault(s => (string)s.Attribute("name") == name)?.Value;
@@ -122,6 +131,7 @@ public sealed class Form
 {
     public readonly List<(string Name, string Value)> Fields = new();
     public readonly Dictionary<string, (string, byte[])> Files = new();
+    readonly Dictionary<string, string> checkValues = new();
 
     public Form(HtmlDocument doc)
     {
@@ -136,11 +146,18 @@ public sealed class Form
                 var chosen = options?.FirstOrDefault(o => o.Attributes["selected"] != null) ?? options?.FirstOrDefault();
                 if (chosen != null) Fields.Add((name, HtmlEntity.DeEntitize(chosen.GetAttributeValue("value", chosen.InnerText))));
             }
-            else if (e.Name == "textarea") Fields.Add((name, HtmlEntity.DeEntitize(e.InnerText).TrimStart('\r', '\n')));
-            else if (type is "checkbox" or "radio") { if (e.Attributes["checked"] != null) Fields.Add((name, HtmlEntity.DeEntitize(e.GetAttributeValue("value", "on")))); }
+            else if (e.Name == "textarea") Fields.Add((name, FirstNewLineDropped(HtmlEntity.DeEntitize(e.InnerText))));
+            else if (type is "checkbox" or "radio")
+            {
+                checkValues[name] = HtmlEntity.DeEntitize(e.GetAttributeValue("value", "on"));
+                if (e.Attributes["checked"] != null) Fields.Add((name, checkValues[name]));
+            }
             else if (type is not ("submit" or "button" or "image" or "file" or "reset")) Fields.Add((name, HtmlEntity.DeEntitize(e.GetAttributeValue("value", ""))));
         }
     }
+
+    // as browsers do, the one line break that opens a text area's content is not part of it
+    static string FirstNewLineDropped(string text) => text.StartsWith("\r\n") ? text[2..] : text.StartsWith('\n') ? text[1..] : text;
 
     public string this[string name]
     {
@@ -149,7 +166,7 @@ public sealed class Form
     }
 
     // a check box (or a check box list item) checked or not, as clicking it would leave it
-    public void Check(string name, bool on) => this[name] = on ? "on" : null;
+    public void Check(string name, bool on) => this[name] = on ? checkValues[name] : null;
 
     public void Attach(string name, string file, byte[] data) => Files[name] = (file, data);
 }

@@ -1,5 +1,7 @@
 using System;
 using System.Data.SqlClient;
+using System.Drawing;
+using System.Linq;
 using System.Web;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
@@ -271,6 +273,123 @@ public partial class admin_systemsettings_default : BasePage
 
         FollowScmRedirects.Checked = Settings.GetBooleanSetting(SettingName.FollowScmRedirects);
         RebootOnOutOfMemory.Checked = Settings.GetBooleanSetting(SettingName.RebootOnOutOfMemory);
+
+        // Branding page
+        ShowBuilNoToAllUsers.SelectedValue = Settings.GetStringSetting(SettingName.ShowBuilNoToAllUsers);
+        PageTitle.Text = Settings.GetStringSetting(SettingName.PageTitle);
+        HeaderColumnPadding.Text = Settings.GetIntSetting(SettingName.HeaderColumnPadding).ToString();
+        DialogTitle.Text = Settings.GetStringSetting(SettingName.DialogTitle);
+        MobileTitle.Text = Settings.GetStringSetting(SettingName.MobileTitle);
+        HiddenTitleLogoFileName.Text = Settings.GetStringSetting(SettingName.HiddenTitleLogoFileName);
+        TitleLogoChanged.Text = Settings.GetIntSetting(SettingName.TitleLogoChanged).ToString();
+        HiddenDialogLogoFileName.Text = Settings.GetStringSetting(SettingName.HiddenDialogLogoFileName);
+        DialogLogoChanged.Text = Settings.GetIntSetting(SettingName.DialogLogoChanged).ToString();
+        HiddenMobileLogoFileName.Text = Settings.GetStringSetting(SettingName.HiddenMobileLogoFileName);
+        MobileLogoChanged.Text = Settings.GetIntSetting(SettingName.MobileLogoChanged).ToString();
+        BaseColorPalette.SelectedValue = Settings.GetStringSetting(SettingName.BaseColorPalette);
+        BasePalettePreview.SelectedColor = ColorTranslator.FromHtml(Settings.GetStringSetting(SettingName.BasePalettePreview));
+        BackgroundColorPalette.SelectedValue = Settings.GetStringSetting(SettingName.BackgroundColorPalette);
+        BackgroundPalettePreview.SelectedColor = ColorTranslator.FromHtml(Settings.GetStringSetting(SettingName.BackgroundPalettePreview));
+
+        // Check For Updates page
+        CheckForNewUpdates.SelectedValue = Settings.GetStringSetting(SettingName.CheckForNewUpdates);
+        ShowNewBuildsTo.SelectedValue = Settings.GetStringSetting(SettingName.ShowNewBuildsTo);
+
+        // Email Options page
+        FailedLoginAttemptsAlert.SelectedValue = Settings.GetStringSetting(SettingName.FailedLoginAttemptsAlert);
+        FailedLoginThresholdCount.Text = Settings.GetIntSetting(SettingName.FailedLoginThresholdCount).ToString();
+        FailedLoginThresholdTime.Text = Settings.GetIntSetting(SettingName.FailedLoginThresholdTime).ToString();
+        ExcessiveEvents.Text = Settings.GetIntSetting(SettingName.ExcessiveEvents).ToString();
+        ExcessiveMinutes.Text = Settings.GetIntSetting(SettingName.ExcessiveMinutes).ToString();
+        SendSelfDestructFromUser.SelectedValue = Settings.GetStringSetting(SettingName.SendSelfDestructFromUser);
+        SendAccessRequestsTo.SelectedValue = Settings.GetStringSetting(SettingName.SendAccessRequestsTo);
+        SendAccessRequestsToSecurityAdmins.SelectedValue = Settings.GetStringSetting(SettingName.SendAccessRequestsToSecurityAdmins);
+        ExportPasswordsAlert.SelectedValue = Settings.GetStringSetting(SettingName.ExportPasswordsAlert);
+        MailTLS.SelectedValue = Settings.GetStringSetting(SettingName.MailTLS);
+        UseMailboxtoSend.SelectedValue = Settings.GetStringSetting(SettingName.UseMailboxtoSend);
+        UserName.Text = Settings.GetStringSetting(SettingName.UserName);
+        DomainName.Text = Settings.GetStringSetting(SettingName.DomainName);
+
+        // Folder Options page
+        ShowManageFolderPermissions.SelectedValue = Settings.GetStringSetting(SettingName.ShowManageFolderPermissions);
+        AllowPermissionProp.SelectedValue = Settings.GetStringSetting(SettingName.AllowPermissionProp);
+        foreach (ListItem item in CreateFParentAccess.Items) item.Selected = Settings.GetBooleanSettingItem(SettingName.CreateFParentAccess, item.Text);
+
+        // Password List Options page
+        ExportPrivatePasswordLists.SelectedValue = Settings.GetStringSetting(SettingName.ExportPrivatePasswordLists);
+        ExportSharedPasswordLists.SelectedValue = Settings.GetStringSetting(SettingName.ExportSharedPasswordLists);
+        CodePage.SelectedValue = Settings.GetStringSetting(SettingName.CodePage);
+        foreach (ListItem item in CreatePLParentAccess.Items) item.Selected = Settings.GetBooleanSettingItem(SettingName.CreatePLParentAccess, item.Text);
+        ModifyPermission.SelectedValue = Settings.GetStringSetting(SettingName.ModifyPermission);
+        PreventSecAdminPLPermissions.SelectedValue = Settings.GetStringSetting(SettingName.PreventSecAdminPLPermissions);
+        AddCreatorToTemplatePermissions.SelectedValue = Settings.GetStringSetting(SettingName.AddCreatorToTemplatePermissions);
+        HideInbuiltTemplates.SelectedValue = Settings.GetStringSetting(SettingName.HideInbuiltTemplates);
+        foreach (ListItem item in CopyTemplateFields.Items) item.Selected = Settings.GetBooleanSettingItem(SettingName.CopyTemplateFields, item.Text);
+        ShowAllTemplates.SelectedValue = Settings.GetStringSetting(SettingName.ShowAllTemplates);
+        AllowImageChangeLinkingTemplate.SelectedValue = Settings.GetStringSetting(SettingName.AllowImageChangeLinkingTemplate);
+        OverrideNewSharedPasswordListSettings.SelectedValue = Settings.GetStringSetting(SettingName.OverrideNewSharedPasswordListSettings);
+        OverrideNewPrivatePasswordListSettings.SelectedValue = Settings.GetStringSetting(SettingName.OverrideNewPrivatePasswordListSettings);
+        AutoSelectLinkTemplate.SelectedValue = Settings.GetStringSetting(SettingName.AutoSelectLinkTemplate);
+        AllowUnlinkingTemplate.SelectedValue = Settings.GetStringSetting(SettingName.AllowUnlinkingTemplate);
+        CopyMoveForViewAccess.SelectedValue = Settings.GetStringSetting(SettingName.CopyMoveForViewAccess);
+        CopyMoveViewAllLists.SelectedValue = Settings.GetStringSetting(SettingName.CopyMoveViewAllLists);
+        RestrictUserSearchToCommonGroups.SelectedValue = Settings.GetStringSetting(SettingName.RestrictUserSearchToCommonGroups);
+        AddPrivatePasswordList.SelectedValue = Settings.GetStringSetting(SettingName.AddPrivatePasswordList);
+        PrivatePasswordListTitle.Text = Settings.GetStringSetting(SettingName.PrivatePasswordListTitle);
+        AddSharedPasswordList.SelectedValue = Settings.GetStringSetting(SettingName.AddSharedPasswordList);
+        SharedPasswordListTitle.Text = Settings.GetStringSetting(SettingName.SharedPasswordListTitle);
+        ShowAccountTypeLabel.SelectedValue = Settings.GetStringSetting(SettingName.ShowAccountTypeLabel);
+        HideLastUpdatedColumn.SelectedValue = Settings.GetStringSetting(SettingName.HideLastUpdatedColumn);
+        NewPasswordListPermissions.SelectedValue = Settings.GetStringSetting(SettingName.NewPasswordListPermissions);
+        NestedPasswordLists.SelectedValue = Settings.GetStringSetting(SettingName.NestedPasswordLists);
+        AllowMultiplePermissions.SelectedValue = Settings.GetStringSetting(SettingName.AllowMultiplePermissions);
+        AllowViewPasswordListPermissions.SelectedValue = Settings.GetStringSetting(SettingName.AllowViewPasswordListPermissions);
+        AutoListAdminAccess.SelectedValue = Settings.GetStringSetting(SettingName.AutoListAdminAccess);
+        DeletedPasswordListAlert.SelectedValue = Settings.GetStringSetting(SettingName.DeletedPasswordListAlert);
+        SyncLinkedPasswordDeleteStatus.SelectedValue = Settings.GetStringSetting(SettingName.SyncLinkedPasswordDeleteStatus);
+        ShowSelfDestructPassword.SelectedValue = Settings.GetStringSetting(SettingName.ShowSelfDestructPassword);
+        foreach (ListItem item in EnableCompareScreen.Items) item.Selected = Settings.GetBooleanSettingItem(SettingName.EnableCompareScreen, item.Text);
+        CompareScreenPasswordVisibility.SelectedValue = Settings.GetStringSetting(SettingName.CompareScreenPasswordVisibility);
+        PreventPersonalGenerator.SelectedValue = Settings.GetStringSetting(SettingName.PreventPersonalGenerator);
+
+        // Password Options page
+        CheckManagedSettings.SelectedValue = Settings.GetStringSetting(SettingName.CheckManagedSettings);
+        DefaultPasswordGenerator.DataSource = Lookups.PasswordGeneratorPolicies();
+        DefaultPasswordGenerator.DataBind();
+        DefaultPasswordGenerator.SelectedValue = Settings.GetStringSetting(SettingName.DefaultPasswordGenerator);
+        PreventGeneratorChange.SelectedValue = Settings.GetStringSetting(SettingName.PreventGeneratorChange);
+        DefaultPasswordGeneratorToolbar.DataSource = Lookups.PasswordGeneratorPolicies();
+        DefaultPasswordGeneratorToolbar.DataBind();
+        DefaultPasswordGeneratorToolbar.SelectedValue = Settings.GetStringSetting(SettingName.DefaultPasswordGeneratorToolbar);
+        BadPasswordStrengthIndicator.SelectedValue = Settings.GetStringSetting(SettingName.BadPasswordStrengthIndicator);
+        PasswordMaskingLength.Text = Settings.GetIntSetting(SettingName.PasswordMaskingLength).ToString();
+        foreach (ListItem item in HideFieldsRequestAccess.Items) item.Selected = Settings.GetBooleanSettingItem(SettingName.HideFieldsRequestAccess, item.Text);
+        GuestCanCreatePasswords.SelectedValue = Settings.GetStringSetting(SettingName.GuestCanCreatePasswords);
+        ViewCanCreatePasswords.SelectedValue = Settings.GetStringSetting(SettingName.ViewCanCreatePasswords);
+        HidePasswordsRadioButton.SelectedValue = Settings.GetStringSetting(SettingName.HidePasswordsRadioButton);
+        LengthValue1.Text = Settings.GetIntSetting(SettingName.LengthValue1).ToString();
+        HideIn1.Text = Settings.GetIntSetting(SettingName.HideIn1).ToString();
+        LengthValue2.Text = Settings.GetIntSetting(SettingName.LengthValue2).ToString();
+        HideIn2.Text = Settings.GetIntSetting(SettingName.HideIn2).ToString();
+        LengthValue3.Text = Settings.GetIntSetting(SettingName.LengthValue3).ToString();
+        HideIn3.Text = Settings.GetIntSetting(SettingName.HideIn3).ToString();
+
+        // Password Reset Options page
+        ValidateADPasswordsInSync.SelectedValue = Settings.GetStringSetting(SettingName.ValidateADPasswordsInSync);
+        AllowADActions.SelectedValue = Settings.GetStringSetting(SettingName.AllowADActions);
+        DelayPasswordResetTasks.Text = Settings.GetIntSetting(SettingName.DelayPasswordResetTasks).ToString();
+        foreach (ListItem item in APREnabled.Items) item.Selected = Settings.GetBooleanSettingItem(SettingName.APREnabled, item.Text);
+        ODPNETFolder.Text = Settings.GetStringSetting(SettingName.ODPNETFolder);
+
+        // Proxy & Syslog page
+        XForwardedAddresses.Text = Settings.GetStringSetting(SettingName.XForwardedAddresses);
+        SyslogServer.Text = Settings.GetStringSetting(SettingName.SyslogServer);
+        SyslogServerPort.Text = Settings.GetIntSetting(SettingName.SyslogServerPort).ToString();
+        SyslogUDP.SelectedValue = Settings.GetStringSetting(SettingName.SyslogUDP);
+
+        // Usage Tracking page
+        TrackingCodePosition.SelectedValue = Settings.GetStringSetting(SettingName.TrackingCodePosition);
+        HiddenUsageTrackingCode.Value = Settings.GetStringSetting(SettingName.HiddenUsageTrackingCode);
     }
 
     private void SetTimeOut(TextBox tbTextBox, TextBox tbTextBoxRm, TextBox tbTextBoxRs, TextBox tbTextBoxRh, int iValue)
@@ -502,6 +621,119 @@ public partial class admin_systemsettings_default : BasePage
 
         Settings.SetSetting(SettingName.FollowScmRedirects, FollowScmRedirects.Checked);
         Settings.SetSetting(SettingName.RebootOnOutOfMemory, RebootOnOutOfMemory.Checked);
+
+        // Branding page
+        Settings.SetSetting(SettingName.ShowBuilNoToAllUsers, ShowBuilNoToAllUsers.SelectedValue);
+        Settings.SetSetting(SettingName.PageTitle, PageTitle.Text);
+        Settings.SetSetting(SettingName.HeaderColumnPadding, HeaderColumnPadding.Text);
+        Settings.SetSetting(SettingName.DialogTitle, DialogTitle.Text);
+        Settings.SetSetting(SettingName.MobileTitle, MobileTitle.Text);
+        Settings.SetSetting(SettingName.HiddenTitleLogoFileName, HiddenTitleLogoFileName.Text);
+        Settings.SetSetting(SettingName.TitleLogoChanged, TitleLogoChanged.Text);
+        Settings.SetSetting(SettingName.HiddenDialogLogoFileName, HiddenDialogLogoFileName.Text);
+        Settings.SetSetting(SettingName.DialogLogoChanged, DialogLogoChanged.Text);
+        Settings.SetSetting(SettingName.HiddenMobileLogoFileName, HiddenMobileLogoFileName.Text);
+        Settings.SetSetting(SettingName.MobileLogoChanged, MobileLogoChanged.Text);
+        Settings.SetSetting(SettingName.BaseColorPalette, BaseColorPalette.SelectedValue);
+        Settings.SetSetting(SettingName.BasePalettePreview, ColorTranslator.ToHtml(BasePalettePreview.SelectedColor));
+        Settings.SetSetting(SettingName.BackgroundColorPalette, BackgroundColorPalette.SelectedValue);
+        Settings.SetSetting(SettingName.BackgroundPalettePreview, ColorTranslator.ToHtml(BackgroundPalettePreview.SelectedColor));
+
+        // Check For Updates page
+        Settings.SetSetting(SettingName.CheckForNewUpdates, CheckForNewUpdates.SelectedValue);
+        Settings.SetSetting(SettingName.ShowNewBuildsTo, ShowNewBuildsTo.SelectedValue);
+
+        // Email Options page
+        Settings.SetSetting(SettingName.FailedLoginAttemptsAlert, FailedLoginAttemptsAlert.SelectedValue);
+        Settings.SetSetting(SettingName.FailedLoginThresholdCount, FailedLoginThresholdCount.Text);
+        Settings.SetSetting(SettingName.FailedLoginThresholdTime, FailedLoginThresholdTime.Text);
+        Settings.SetSetting(SettingName.ExcessiveEvents, ExcessiveEvents.Text);
+        Settings.SetSetting(SettingName.ExcessiveMinutes, ExcessiveMinutes.Text);
+        Settings.SetSetting(SettingName.SendSelfDestructFromUser, SendSelfDestructFromUser.SelectedValue);
+        Settings.SetSetting(SettingName.SendAccessRequestsTo, SendAccessRequestsTo.SelectedValue);
+        Settings.SetSetting(SettingName.SendAccessRequestsToSecurityAdmins, SendAccessRequestsToSecurityAdmins.SelectedValue);
+        Settings.SetSetting(SettingName.ExportPasswordsAlert, ExportPasswordsAlert.SelectedValue);
+        Settings.SetSetting(SettingName.MailTLS, MailTLS.SelectedValue);
+        Settings.SetSetting(SettingName.UseMailboxtoSend, UseMailboxtoSend.SelectedValue);
+        Settings.SetSetting(SettingName.UserName, UserName.Text);
+        Settings.SetSetting(SettingName.DomainName, DomainName.Text);
+
+        // Folder Options page
+        Settings.SetSetting(SettingName.ShowManageFolderPermissions, ShowManageFolderPermissions.SelectedValue);
+        Settings.SetSetting(SettingName.AllowPermissionProp, AllowPermissionProp.SelectedValue);
+        Settings.SetSetting(SettingName.CreateFParentAccess, String.Join(Settings.Dbdelimiter, CreateFParentAccess.Items.Cast<ListItem>().Where(item => item.Selected).Select(item => item.Text)));
+
+        // Password List Options page
+        Settings.SetSetting(SettingName.ExportPrivatePasswordLists, ExportPrivatePasswordLists.SelectedValue);
+        Settings.SetSetting(SettingName.ExportSharedPasswordLists, ExportSharedPasswordLists.SelectedValue);
+        Settings.SetSetting(SettingName.CodePage, CodePage.SelectedValue);
+        Settings.SetSetting(SettingName.CreatePLParentAccess, String.Join(Settings.Dbdelimiter, CreatePLParentAccess.Items.Cast<ListItem>().Where(item => item.Selected).Select(item => item.Text)));
+        Settings.SetSetting(SettingName.ModifyPermission, ModifyPermission.SelectedValue);
+        Settings.SetSetting(SettingName.PreventSecAdminPLPermissions, PreventSecAdminPLPermissions.SelectedValue);
+        Settings.SetSetting(SettingName.AddCreatorToTemplatePermissions, AddCreatorToTemplatePermissions.SelectedValue);
+        Settings.SetSetting(SettingName.HideInbuiltTemplates, HideInbuiltTemplates.SelectedValue);
+        Settings.SetSetting(SettingName.CopyTemplateFields, String.Join(Settings.Dbdelimiter, CopyTemplateFields.Items.Cast<ListItem>().Where(item => item.Selected).Select(item => item.Text)));
+        Settings.SetSetting(SettingName.ShowAllTemplates, ShowAllTemplates.SelectedValue);
+        Settings.SetSetting(SettingName.AllowImageChangeLinkingTemplate, AllowImageChangeLinkingTemplate.SelectedValue);
+        Settings.SetSetting(SettingName.OverrideNewSharedPasswordListSettings, OverrideNewSharedPasswordListSettings.SelectedValue);
+        Settings.SetSetting(SettingName.OverrideNewPrivatePasswordListSettings, OverrideNewPrivatePasswordListSettings.SelectedValue);
+        Settings.SetSetting(SettingName.AutoSelectLinkTemplate, AutoSelectLinkTemplate.SelectedValue);
+        Settings.SetSetting(SettingName.AllowUnlinkingTemplate, AllowUnlinkingTemplate.SelectedValue);
+        Settings.SetSetting(SettingName.CopyMoveForViewAccess, CopyMoveForViewAccess.SelectedValue);
+        Settings.SetSetting(SettingName.CopyMoveViewAllLists, CopyMoveViewAllLists.SelectedValue);
+        Settings.SetSetting(SettingName.RestrictUserSearchToCommonGroups, RestrictUserSearchToCommonGroups.SelectedValue);
+        Settings.SetSetting(SettingName.AddPrivatePasswordList, AddPrivatePasswordList.SelectedValue);
+        Settings.SetSetting(SettingName.PrivatePasswordListTitle, PrivatePasswordListTitle.Text);
+        Settings.SetSetting(SettingName.AddSharedPasswordList, AddSharedPasswordList.SelectedValue);
+        Settings.SetSetting(SettingName.SharedPasswordListTitle, SharedPasswordListTitle.Text);
+        Settings.SetSetting(SettingName.ShowAccountTypeLabel, ShowAccountTypeLabel.SelectedValue);
+        Settings.SetSetting(SettingName.HideLastUpdatedColumn, HideLastUpdatedColumn.SelectedValue);
+        Settings.SetSetting(SettingName.NewPasswordListPermissions, NewPasswordListPermissions.SelectedValue);
+        Settings.SetSetting(SettingName.NestedPasswordLists, NestedPasswordLists.SelectedValue);
+        Settings.SetSetting(SettingName.AllowMultiplePermissions, AllowMultiplePermissions.SelectedValue);
+        Settings.SetSetting(SettingName.AllowViewPasswordListPermissions, AllowViewPasswordListPermissions.SelectedValue);
+        Settings.SetSetting(SettingName.AutoListAdminAccess, AutoListAdminAccess.SelectedValue);
+        Settings.SetSetting(SettingName.DeletedPasswordListAlert, DeletedPasswordListAlert.SelectedValue);
+        Settings.SetSetting(SettingName.SyncLinkedPasswordDeleteStatus, SyncLinkedPasswordDeleteStatus.SelectedValue);
+        Settings.SetSetting(SettingName.ShowSelfDestructPassword, ShowSelfDestructPassword.SelectedValue);
+        Settings.SetSetting(SettingName.EnableCompareScreen, String.Join(Settings.Dbdelimiter, EnableCompareScreen.Items.Cast<ListItem>().Where(item => item.Selected).Select(item => item.Text)));
+        Settings.SetSetting(SettingName.CompareScreenPasswordVisibility, CompareScreenPasswordVisibility.SelectedValue);
+        Settings.SetSetting(SettingName.PreventPersonalGenerator, PreventPersonalGenerator.SelectedValue);
+
+        // Password Options page
+        Settings.SetSetting(SettingName.CheckManagedSettings, CheckManagedSettings.SelectedValue);
+        Settings.SetSetting(SettingName.DefaultPasswordGenerator, DefaultPasswordGenerator.SelectedValue);
+        Settings.SetSetting(SettingName.PreventGeneratorChange, PreventGeneratorChange.SelectedValue);
+        Settings.SetSetting(SettingName.DefaultPasswordGeneratorToolbar, DefaultPasswordGeneratorToolbar.SelectedValue);
+        Settings.SetSetting(SettingName.BadPasswordStrengthIndicator, BadPasswordStrengthIndicator.SelectedValue);
+        Settings.SetSetting(SettingName.PasswordMaskingLength, PasswordMaskingLength.Text);
+        Settings.SetSetting(SettingName.HideFieldsRequestAccess, String.Join(Settings.Dbdelimiter, HideFieldsRequestAccess.Items.Cast<ListItem>().Where(item => item.Selected).Select(item => item.Text)));
+        Settings.SetSetting(SettingName.GuestCanCreatePasswords, GuestCanCreatePasswords.SelectedValue);
+        Settings.SetSetting(SettingName.ViewCanCreatePasswords, ViewCanCreatePasswords.SelectedValue);
+        Settings.SetSetting(SettingName.HidePasswordsRadioButton, HidePasswordsRadioButton.SelectedValue);
+        Settings.SetSetting(SettingName.LengthValue1, LengthValue1.Text);
+        Settings.SetSetting(SettingName.HideIn1, HideIn1.Text);
+        Settings.SetSetting(SettingName.LengthValue2, LengthValue2.Text);
+        Settings.SetSetting(SettingName.HideIn2, HideIn2.Text);
+        Settings.SetSetting(SettingName.LengthValue3, LengthValue3.Text);
+        Settings.SetSetting(SettingName.HideIn3, HideIn3.Text);
+
+        // Password Reset Options page
+        Settings.SetSetting(SettingName.ValidateADPasswordsInSync, ValidateADPasswordsInSync.SelectedValue);
+        Settings.SetSetting(SettingName.AllowADActions, AllowADActions.SelectedValue);
+        Settings.SetSetting(SettingName.DelayPasswordResetTasks, DelayPasswordResetTasks.Text);
+        Settings.SetSetting(SettingName.APREnabled, String.Join(Settings.Dbdelimiter, APREnabled.Items.Cast<ListItem>().Where(item => item.Selected).Select(item => item.Text)));
+        Settings.SetSetting(SettingName.ODPNETFolder, ODPNETFolder.Text);
+
+        // Proxy & Syslog page
+        Settings.SetSetting(SettingName.XForwardedAddresses, XForwardedAddresses.Text);
+        Settings.SetSetting(SettingName.SyslogServer, SyslogServer.Text);
+        Settings.SetSetting(SettingName.SyslogServerPort, SyslogServerPort.Text);
+        Settings.SetSetting(SettingName.SyslogUDP, SyslogUDP.SelectedValue);
+
+        // Usage Tracking page
+        Settings.SetSetting(SettingName.TrackingCodePosition, TrackingCodePosition.SelectedValue);
+        Settings.SetSetting(SettingName.HiddenUsageTrackingCode, HiddenUsageTrackingCode.Value);
     }
 
     private void SavePasswordComplexitySettings()
