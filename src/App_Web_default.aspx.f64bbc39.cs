@@ -2834,6 +2834,10 @@ namespace ASP {
                     t.addEventListener('input', function () { code.value = t.value; });
                     ed.appendChild(t);
                 }
+                for (var i = 0; i < ssLogos.length; i++) {
+                    var name = ssEl(ssLogos[i][2]), img = document.querySelector(ssLogos[i][4]);
+                    if (name && name.value && img) img.src = '../../images/logos/' + encodeURIComponent(name.value);
+                }
                 showHideAccountSettings();
                 showHidePasswordBlocks();
             });

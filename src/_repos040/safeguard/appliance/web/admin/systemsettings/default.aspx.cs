@@ -2,6 +2,8 @@ using System;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Linq;
+using System.Net;
+using System.Net.Mail;
 using System.Web;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
@@ -19,6 +21,11 @@ public partial class admin_systemsettings_default : BasePage
     #endregion Protected Data Members
 
     #region Event Handlers
+
+    protected void Page_Init(object sender, EventArgs e)
+    {
+        TestButton.Click += TestButton_Click;
+    }
 
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -787,6 +794,29 @@ public partial class admin_systemsettings_default : BasePage
         else
         {
             SetErrorType("system", Page.IsValid);
+        }
+    }
+
+    // Sends a test message through the SMTP server and port on the Email Options tab, from the From address to itself.
+    protected void TestButton_Click(object sender, EventArgs e)
+    {
+        try
+        {
+            using (SmtpClient client = new SmtpClient(EmailServer.Text, Convert.ToInt32(PortNumber.Text)))
+            {
+                client.EnableSsl = MailTLS.SelectedValue == "True";
+                if (UseMailboxtoSend.SelectedValue == "True")
+                {
+                    string password = String.IsNullOrWhiteSpace(Password.Text) ? Settings.GetSecretSetting(SettingName.MailPassword) : Password.Text;
+                    client.Credentials = new NetworkCredential(UserName.Text, password, DomainName.Text);
+                }
+                client.Send(MB_SMTPAddress.Text, MB_SMTPAddress.Text, (SubjectLine.Text + " Test Email").Trim(), "This is a test email sent from the System Settings page.");
+            }
+            DisplayMessage("The test email was sent to " + MB_SMTPAddress.Text + ".", false);
+        }
+        catch (Exception ex)
+        {
+            DisplayMessage("The test email could not be sent: " + ex.GetBaseException().Message, true);
         }
     }
 
