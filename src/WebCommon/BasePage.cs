@@ -26,7 +26,7 @@ namespace WebCommon
             base.OnPreRender(e);
             string html = "";
             if (Context.Session != null && Context.Session.Keys.Cast<string>().Any(key => key.StartsWith(ErrorStateKey) && Context.Session[key] != null))
-                html += "<div id=\"ErrorState\" class=\"error\">The settings contain errors: please correct the fields marked below.</div>";
+                html += "<div id=\"ErrorState\" class=\"error\">The settings contain errors: please correct the fields listed below.</div>";
             if (message != null)
                 html += "<div id=\"PageMessage\" class=\"" + (messageIsError ? "error" : "message") + "\">" + HttpUtility.HtmlEncode(message) + "</div>";
             banner.Text = html;
