@@ -22,6 +22,7 @@ public class SaveTests
             ["PasswordPolicyMinimumLength"] = "12",                   // Password Policy
             ["AutoHidePasswordsText"] = "10",                         // Sessions
             ["DefaultSignInPageSamlIdentityProvider"] = "2",          // Sign In
+            ["HaClusterUrl"] = "https://cluster.example.test", ["HaEnabled"] = "True", ["UserAffinity"] = "True",  // High Availability
             ["RestApiKeyThrottlingLimit"] = "250",                    // API
             ["PageTitle"] = "Our Vault",                              // Branding
             ["CheckForNewUpdates"] = "14",                            // Check For Updates
@@ -35,8 +36,6 @@ public class SaveTests
             ["UAPComboBox"] = "Once",                                 // User Acceptance Policy
         };
         foreach (var (name, value) in changes) form[name] = value;
-        form["HaClusterUrl"] = "https://cluster.example.test";     // High Availability: stored, and not loaded back
-        form["HaEnabled"] = "True";
         form.Check("EmailEnabledCheckbox", true);
         form.Check("PrivilegedSessionDaysOfTheWeek$0", true);
         form.Check("PrivilegedSessionDaysOfTheWeek$1", false);
@@ -45,7 +44,6 @@ public class SaveTests
         browser.Post(form, "SaveButton");
         Assert.Equal(Saved, browser.Element("PageMessage")?.InnerText);
 
-        Assert.Equal("https://cluster.example.test", site.Stored("HighAvailabilityClusterUrl"));
         var browser2 = new Browser(site);
         var reopened = browser2.Open();
         Assert.Contains("Primary", browser2.Element("HaRoleText").InnerText);

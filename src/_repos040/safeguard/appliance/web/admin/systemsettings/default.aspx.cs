@@ -238,6 +238,9 @@ public partial class admin_systemsettings_default : BasePage
 
         // HA page
         HaRoleText.Text = HaRole();
+        HaClusterUrl.Text = Settings.GetStringSetting(SettingName.HighAvailabilityClusterUrl);
+        HaEnabled.SelectedValue = Settings.GetBooleanSetting(SettingName.HighAvailabilityEnabled).ToString();
+        UserAffinity.SelectedValue = Settings.GetBooleanSetting(SettingName.HighAvailabilityUserAffinity).ToString();
 
         // API key page
         TestCheckBoxUseSmtp.Checked = true;
