@@ -180,14 +180,19 @@ public class SaveTests
         var form = SaveAndReopen(f => f["RadEditor1"] = policy);
         Assert.Equal("<p>It\\'s \\\"our\\\" \\'policy\\'</p>", site.Stored("UserAcceptancePolicyText"));
         Assert.Equal("<p>It's \"our\" 'policy'</p>", form["RadEditor1"]);
+        // a script is wrapped in a comment on load and unwrapped on save
+        form = SaveAndReopen(f => f["RadEditor1"] = "<script>go()</script>");
+        Assert.Equal("<script>\\r\\n<!--\\r\\ngo()</script>\\r\\n-->\\r\\n", form["RadEditor1"]);
+        SaveAndReopen(f => { });
+        Assert.Equal("<script>go()</script>", site.Stored("UserAcceptancePolicyText"));
     }
 
     [Fact]
-    public void ComplexityCountsAreStoredWhenChangedAndTheVeryWeakCountIsNot()
+    public void ComplexityCountsAreStoredWhenChanged()
     {
         var form = SaveAndReopen(f => { f["PasswordComplexityStrongCountText"] = "5"; f["PasswordComplexityVeryWeakCountText"] = "2"; f["PasswordComplexityWeakRule"] = "Entropy"; });
         Assert.Equal("5", form["PasswordComplexityStrongCountText"]);
-        Assert.Equal("0", form["PasswordComplexityVeryWeakCountText"]);
+        Assert.Equal("2", form["PasswordComplexityVeryWeakCountText"]);
         Assert.Equal("Entropy", form["PasswordComplexityWeakRule"]);
     }
 

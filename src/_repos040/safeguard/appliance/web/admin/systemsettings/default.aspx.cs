@@ -15,8 +15,8 @@ public partial class admin_systemsettings_default : BasePage
 {
     #region Protected Data Members
 
-    protected static int iInactivityTimeout;
-    protected static int iRemoteSessionTimeout;
+    protected int iInactivityTimeout;
+    protected int iRemoteSessionTimeout;
 
     #endregion Protected Data Members
 
@@ -217,15 +217,15 @@ public partial class admin_systemsettings_default : BasePage
 
         // Wrap script tags with comments on Load
         results = Regex.Matches(sSettingValue, @"(?<=<script.*?>)(?=.*?<\/script>)", RegexOptions.IgnoreCase);
-        foreach (Match value in results)
+        foreach (Match value in results.Cast<Match>().Reverse())
         {
-            sSettingValue = sSettingValue.Replace(value.Value, @"\r\n<!--\r\n");
+            sSettingValue = sSettingValue.Insert(value.Index, @"\r\n<!--\r\n");
         }
 
         results = Regex.Matches(sSettingValue, @"(?<=<\/script.*?>)", RegexOptions.IgnoreCase);
-        foreach (Match value in results)
+        foreach (Match value in results.Cast<Match>().Reverse())
         {
-            sSettingValue = sSettingValue.Replace(value.Value, @"\r\n-->\r\n");
+            sSettingValue = sSettingValue.Insert(value.Index, @"\r\n-->\r\n");
         }
 
         RadEditor1.Content = sSettingValue;
@@ -764,6 +764,10 @@ public partial class admin_systemsettings_default : BasePage
         if (Settings.GetIntComplexityRule(ComplexityLevel.Weak).ToString() != Server.HtmlEncode(PasswordComplexityWeakCountText.Text))
         {
             Settings.SetSetting(SettingName.PasswordPolicyComplexityLevelWeak, PasswordComplexityWeakCountText.Text);
+        }
+        if (Settings.GetIntComplexityRule(ComplexityLevel.VeryWeak).ToString() != Server.HtmlEncode(PasswordComplexityVeryWeakCountText.Text))
+        {
+            Settings.SetSetting(SettingName.PasswordPolicyComplexityLevelVeryWeak, PasswordComplexityVeryWeakCountText.Text);
         }
 
         Settings.SetSetting(SettingName.PasswordPolicyComplexityVeryStrongRule, PasswordComplexityVeryStrongRule.SelectedValue);
