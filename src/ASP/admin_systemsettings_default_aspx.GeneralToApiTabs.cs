@@ -1,5 +1,5 @@
 // boundary literals: 68 (before General), 69, 70, 71, 72, 73, 74 (after API)
-// Generated-style builders of the six new tabs (General, Password Policy, Sessions, Sign In, High Availability, API);
+// Builders of the tabs General, Password Policy, Sessions, Sign In, High Availability and API:
 // numbered literals, list items and item fillers: 75-219 in markup order.
 namespace ASP
 {
