@@ -1,4 +1,4 @@
-// Enums the System Settings code-behind and the settings store use (shared plan: "WebCommon contract").
+// Enums the System Settings code-behind and the settings store use.
 namespace WebCommon
 {
     public enum AuthTypes { LOCAL, RADIUS, LDAP, SAML }

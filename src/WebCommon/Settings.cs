@@ -92,7 +92,7 @@ namespace WebCommon
         public static void SetSetting(SettingName name, bool sunday, bool monday, bool tuesday, bool wednesday, bool thursday, bool friday, bool saturday)
         {
             bool[] days = { sunday, monday, tuesday, wednesday, thursday, friday, saturday };
-            Store(name, String.Join(Dbdelimiter, Enumerable.Range(0, 7).Where(day => days[day]).Select(day => ((DayOfWeek)day).ToString())));
+            Store(name, String.Join(Dbdelimiter, Enumerable.Range(0, days.Length).Where(day => days[day]).Select(day => ((DayOfWeek)day).ToString())));
         }
 
         // Stores the secret encrypted under name; the caller keeps the result under the matching ...Encrypted flag.

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace SystemSettings.Tests;
 
-// Jobs 6 to 8: Test Email against a real SMTP server on loopback, the branding logos and palettes, the scripted behaviour.
+// Test Email against a real SMTP server on loopback, the branding logos and palettes, the scripted behaviour.
 [Collection("site")]
 public class ActionTests
 {

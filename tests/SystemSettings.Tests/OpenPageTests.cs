@@ -3,7 +3,7 @@ using Xunit;
 
 namespace SystemSettings.Tests;
 
-// Job 1: opening the page on a fresh install (a site of its own, so the store holds only defaults).
+// Opening the page on a fresh install (a site of its own, so the store holds only defaults).
 public class OpenPageTests : IClassFixture<Site>
 {
     readonly Site site;

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace SystemSettings.Tests;
 
-// Jobs 2 to 5: Save, Save & Close, invalid input, access mismatch; then the settings rules they rest on.
+// Save, Save & Close, invalid input, access mismatch; then the settings rules they rest on.
 [Collection("site")]
 public class SaveTests
 {
@@ -110,7 +110,7 @@ public class SaveTests
         Assert.Contains("Sign In", browser.Get("/common/signin.aspx").Content.ReadAsStringAsync().Result);
     }
 
-    // --- the rules the jobs rest on ---
+    // --- the settings rules that saving and loading rest on ---
 
     Form SaveAndReopen(Action<Form> change)
     {
